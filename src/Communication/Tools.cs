@@ -17,7 +17,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 
-namespace Communication
+namespace SolraRo
 {
     public class Tools
     {
@@ -235,7 +235,7 @@ namespace Communication
                 if (A_Code.Trim() == StringTable.GetString63() || secili_HDD.Trim() == StringTable.GetString63())
                     return false;
 
-                string cz = Crypto.Decrypt(A_Code, StringTable.GetString118(), StringTable.GetString119());
+                string cz = Crypto.Coz(A_Code, StringTable.GetString118(), StringTable.GetString119());
 
                 // The decrypted text must be exactly 1000 characters, because every offset below
                 // (up to index 901) assumes that length.
@@ -1455,7 +1455,7 @@ namespace Communication
             string Metin2 = StringTable.GetString63();
             string Metin = TxtDosyasiOku(dosyaYolu);
             if (Metin != StringTable.GetString63())
-                Metin2 = Tools.Crypto.Decrypt(Metin, KullaniciAdi, Sifre);
+                Metin2 = Tools.Crypto.Coz(Metin, KullaniciAdi, Sifre);
 
             return Metin2;
         }//public static string Sifreli_DosyaOku(string dosyaYolu, string KullaniciAdi, string Sifre)
@@ -2326,6 +2326,7 @@ namespace Communication
 
         public static void Restart_Program()
         {
+            Application.Restart();
         }
 
     }//public class Tools

@@ -63,7 +63,7 @@ namespace SolraRo
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.btnCancel.Image = global::SolraRo.Properties.Resources.Error;
+            this.btnCancel.Image = global::Channels.Icons.brkyan;
             this.btnCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCancel.Location = new System.Drawing.Point(423, 19);
             this.btnCancel.Name = "btnCancel";
@@ -77,7 +77,7 @@ namespace SolraRo
             // btn_update_aktivasyon
             // 
             this.btn_update_aktivasyon.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.btn_update_aktivasyon.Image = global::SolraRo.Properties.Resources.Check;
+            this.btn_update_aktivasyon.Image = global::Channels.Icons.chervolet;
             this.btn_update_aktivasyon.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btn_update_aktivasyon.Location = new System.Drawing.Point(9, 19);
             this.btn_update_aktivasyon.Name = "btn_update_aktivasyon";

@@ -133,7 +133,7 @@ namespace SolraRo
 
             butonCikis.DialogResult = DialogResult.Cancel;
             butonCikis.Font = new Font(Localization.StringTable.GetString53(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)162);
-            butonCikis.Image = Channels.Icons.xi();
+            butonCikis.Image = Channels.Icons.audi;
             butonCikis.ImageAlign = ContentAlignment.MiddleRight;
             butonCikis.Location = new Point(90, 378);
             butonCikis.Name = Localization.StringTable.GetString54();
@@ -145,7 +145,7 @@ namespace SolraRo
             butonCikis.Click += new EventHandler(butonCikis_Click);
 
             butonSec.Font = new Font(Localization.StringTable.GetString53(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)162);
-            butonSec.Image = Channels.Icons.xc();
+            butonSec.Image = Channels.Icons.aygit;
             butonSec.ImageAlign = ContentAlignment.MiddleRight;
             butonSec.Location = new Point(13, 378);
             butonSec.Name = Localization.StringTable.GetString56();
@@ -223,7 +223,7 @@ namespace SolraRo
             Column_Anahtar.Width = 250;
 
             butonBosSec.Font = new Font(Localization.StringTable.GetString53(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)162);
-            butonBosSec.Image = Channels.Icons.xg();
+            butonBosSec.Image = Channels.Icons.bmw;
             butonBosSec.ImageAlign = ContentAlignment.MiddleRight;
             butonBosSec.Location = new Point(243, 378);
             butonBosSec.Name = Localization.StringTable.GetString345();

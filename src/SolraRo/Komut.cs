@@ -259,7 +259,7 @@ namespace SolraRo
                 }
             }
         }
-        void k_Ayar_Bilgileri(XmlNode ndKomut)
+        internal void k_Ayar_Bilgileri(XmlNode ndKomut)
         {
             foreach (XmlNode vt in ndKomut.ChildNodes[1].ChildNodes)
             {
@@ -278,7 +278,7 @@ namespace SolraRo
                 //... Lisans durumu değiştiyse programı yeniden başlatalım... PLC ip adreside değiştiyse programı yeniden başlatalım.
                 if (Tools.prgCnfgAyarAl(StringTable.GetString75(), Tools.prgCnfgAyar_DosyaYolu).ToString().Trim() != StringTable.GetString63())
                 {
-                    if (Convert.ToInt32(Tools.prgCnfgAyarAl(StringTable.GetString75(), Tools.prgCnfgAyar_DosyaYolu).ToString()) != (int)Tools.lisans_Durumu)
+                    if (Convert.ToInt32(Tools.prgCnfgAyarAl(StringTable.GetString75(), Tools.prgCnfgAyar_DosyaYolu).ToString()) != (int)Tools.Connect_License_Status)
                     {
                         Tools.Restart_Program();
                         return;
@@ -416,7 +416,7 @@ namespace SolraRo
                 kanalYolla.Name = b;
                 kanalYolla.IsOpen(true);
 
-                Tools.HMI_Baglanti.kanalYollaList.Add(kanalYolla);
+                Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
             }
             else if (Tools.prg_CalismaTipi == Prg_Calisma_Tipi.Offline_Calisma)
             {
@@ -427,7 +427,7 @@ namespace SolraRo
                 kanalYolla.Name = b;
                 kanalYolla.IsOpen(true);
 
-                Tools.HMI_Baglanti.kanalYollaList.Add(kanalYolla);
+                Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
             }
         }
 

@@ -1,8 +1,8 @@
 namespace SolraRo
 {
     /// <summary>
-    /// Values are explicit and not contiguous; 3 is unused and 8 comes after 7, so keep each number
-    /// fixed when adding members.
+    /// Values are explicit and not contiguous; 8 comes after 7, so keep each number fixed when adding
+    /// members.
     /// </summary>
     public enum KomutAdi
     {
@@ -18,6 +18,7 @@ namespace SolraRo
         /// KontrolListGonder ile iletisim  -> id : 1015
         /// </summary>
         _Tum_Degerleri_HMI_a_Yolla = 2,
+        _Komut_Tum_Fonksiyonlar = 3,
         /// <summary>
         /// HMI a gönderme işlemi yapılacak. -> id: 1001
         /// </summary>

@@ -156,7 +156,7 @@ namespace SolraRo
             // B_Tamam
             //
             this.B_Tamam.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.B_Tamam.Image = global::Channels.Icons.Ok();
+            this.B_Tamam.Image = global::Channels.Icons.arayin;
             this.B_Tamam.Location = new System.Drawing.Point(145, 14);
             this.B_Tamam.Name = "B_Tamam";
             this.B_Tamam.Size = new System.Drawing.Size(110, 33);
@@ -170,7 +170,7 @@ namespace SolraRo
             // B_Iptal
             //
             this.B_Iptal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.B_Iptal.Image = global::Channels.Icons.Apply();
+            this.B_Iptal.Image = global::Channels.Icons.arr;
             this.B_Iptal.Location = new System.Drawing.Point(11, 14);
             this.B_Iptal.Name = "B_Iptal";
             this.B_Iptal.Size = new System.Drawing.Size(110, 33);
