@@ -403,12 +403,13 @@ namespace SolraRo
             string[] adres = new string[1];
 
             // Adreslerimiz bazı plc lerde hAPVcM.DBB33 , hapVCM.DBB33 vb. olarak geliyor o yüzden bu şekilde çözümleme yapmak durumunda kalıyorum.
-            indexof = Adres.IndexOf('.');
-            // An address without a dot cannot be resolved and returns null. Callers that read
-            // fields of the result will then throw.
+            // The type text follows the same separator Tools.AdresCozumle splits at, so both read
+            // one address format.
+            indexof = Adres.IndexOf(StringTable.GetString450());
+            // An address without the separator cannot be resolved and returns null. Callers that
+            // read fields of the result will then throw.
             if (indexof == -1) return null;
-            // Everything after the first dot is the type part. For "DB5.DBX5.0" that is "DBX5.0",
-            // including the bit number.
+            // Everything after the separator is the type part.
             adr.Sadece_VeriTipi_Yazi = Adres.Substring(indexof + 1);
             // Normalises the case of the type text: the first character is upper-cased, the rest
             // lower-cased, and "rg" is restored to "RG". Example: "dbw54" becomes "Dbw54" before
@@ -416,7 +417,7 @@ namespace SolraRo
             adr.Sadece_VeriTipi_Yazi = adr.Sadece_VeriTipi_Yazi[0].ToString().ToUpper().Replace("X", "X") + adr.Sadece_VeriTipi_Yazi.Substring(1).ToLower().Replace("rg", "RG");
             adr.veriTipi = Tools.Yazi_To_VeriTipi(adr.Sadece_VeriTipi_Yazi);
 
-            // Only the text before the first dot is kept here, so for "DB5.DBW54" this is "DB5".
+            // The area part before the separator, such as "DB5.DBW54", is split at its dots below.
             adres1 = Adres.Substring(0, indexof);
             if (adres1.IndexOf('.') != -1)
             {

@@ -107,7 +107,7 @@ namespace SolraRo
         /// <summary>
         /// Tag veritabanı dosyası yoksa XML veritabanı biçiminde, PLCTagList_ tablosuyla oluşturur; S7 bağlantısında iki örnek tag ekler.
         /// </summary>
-        private void TagVeritabani_Olustur()
+        internal static void TagVeritabani_Olustur()
         {
             if (File.Exists(Tools.SifreliDosya_DosyaYolu))
                 return;
