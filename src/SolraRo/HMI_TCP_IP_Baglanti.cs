@@ -829,8 +829,9 @@ namespace SolraRo
                 kanal_KomutAl_Genel = new Thread(this.Kanal_KomutAl_);
                 try
                 {
-                    kanal_KomutAl_Genel.Start();
+                    // Set before Start: on Mono, setting it on a thread that has already ended aborts the process.
                     kanal_KomutAl_Genel.Priority = System.Threading.ThreadPriority.Normal;
+                    kanal_KomutAl_Genel.Start();
                 }
                 catch
                 {
@@ -853,8 +854,9 @@ namespace SolraRo
                 kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla = new Thread(this.Kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla_);
                 try
                 {
-                    kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Start();
+                    // Set before Start: on Mono, setting it on a thread that has already ended aborts the process.
                     kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Priority = System.Threading.ThreadPriority.Normal;
+                    kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Start();
                 }
                 catch
                 {
@@ -877,8 +879,9 @@ namespace SolraRo
                 kanal_HMI_a_Veri_Gonderme = new Thread(this.Kanal_HMI_a_Veri_Gonderme_Baslat);
                 try
                 {
-                    kanal_HMI_a_Veri_Gonderme.Start();
+                    // Set before Start: on Mono, setting it on a thread that has already ended aborts the process.
                     kanal_HMI_a_Veri_Gonderme.Priority = System.Threading.ThreadPriority.Normal;
+                    kanal_HMI_a_Veri_Gonderme.Start();
                 }
                 catch
                 {
@@ -908,8 +911,9 @@ namespace SolraRo
                     kanal_Server_Port.Add(th);
                     try
                     {
-                        th.Start();
+                        // Set before Start: on Mono, setting it on a thread that has already ended aborts the process.
                         th.Priority = System.Threading.ThreadPriority.Normal;
+                        th.Start();
                     }
                     catch
                     {
@@ -936,8 +940,11 @@ namespace SolraRo
                 try
                 {
 
-                    kanal_Genel_Ayar.Start();
+                    // Set before Start: on Mono, setting it on a thread that has already ended aborts the process.
+
                     kanal_Genel_Ayar.Priority = System.Threading.ThreadPriority.Normal;
+
+                    kanal_Genel_Ayar.Start();
                 }
                 catch
                 {
