@@ -528,6 +528,8 @@ namespace SolraRo
 
         void k_DigerUygulamalar_Tag_Deger_istedi(XmlNode ndKomut, ref string cevap)
         {
+            // The channel keeps cevap between requests: a refused request must not carry the last answer.
+            cevap = StringTable.GetString63();
             try
             {
                 if (
