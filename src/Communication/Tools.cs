@@ -90,7 +90,8 @@ namespace SolraRo
                 diskFullNameList.Clear();
 
                 string path = StringTable.GetString417();
-                string[] files = System.IO.Directory.GetFiles(path);
+                // A machine without this directory lists no disks.
+                string[] files = System.IO.Directory.Exists(path) ? System.IO.Directory.GetFiles(path) : new string[0];
                 for (int i = 0; i < files.Length; i++)
                 {
                     diskFullNameList.Add(files[i]);

@@ -323,6 +323,8 @@ namespace SolraRo
                             GC.Collect();
                         }
                         catch (Exception ex) { };
+                        // The new link takes the saved rack and slot, not the ones it replaces.
+                        Tools.AyarVerileriniYukle();
                         try
                         {
                             Tools.S71200 = new S7Haberlesme(Tools.plcIpAdresi,
@@ -358,6 +360,7 @@ namespace SolraRo
                             GC.Collect();
                         }
                         catch (Exception ex) { };
+                        Tools.AyarVerileriniYukle();
                         try
                         {
                             Tools.TCP_Only_Cominication = new TCP_Only_Haberlesme(Tools.plcIpAdresi,

@@ -44,15 +44,17 @@ namespace SolraRo
 
             // Lisans kontrolü: geçerli bir kod yoksa program ücretsiz modda çalışır.
             Tools.lisans_Durumu = Tools.Connect_License_Status;
+            Tools.Alinan_HDD_ID_Listesi = Tools.HDD_ID_Listesi();
+            bool aktif;
             try
             {
-                Tools.Alinan_HDD_ID_Listesi = Tools.HDD_ID_Listesi();
+                aktif = Tools.Activasyon_Kontrol(Tools.Alinan_HDD_ID_Listesi);
             }
-            catch (DirectoryNotFoundException)
+            catch (Exception)
             {
-                Tools.Alinan_HDD_ID_Listesi = new string[0];
+                aktif = false;   // a code that cannot be decrypted is not valid
             }
-            if (!Tools.Activasyon_Kontrol(Tools.Alinan_HDD_ID_Listesi))
+            if (!aktif)
                 Tools.lisans_Durumu = Lisans_Durumu.Free;
             toolStripStatusLabel_Lisans.Text = Tools.lisans_Durumu == Lisans_Durumu.Free ? "Ücretsiz mod" : comboBox_LisansTipi.Items[(int)Tools.lisans_Durumu].ToString();
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using SolraRo;
@@ -46,9 +47,9 @@ namespace PlcGateway.Tests
             return kosul();
         }
 
-        /// <summary>Answers every dialog of type T that opens while the test runs: a window
-        /// timer ticks inside the dialog's own message loop.</summary>
-        public static Timer Cevapla<T>(Action<T> cevap) where T : Form
+        /// <summary>Answers the next dialog of type T (every one when surekli): a window timer
+        /// ticks inside the dialog's own message loop.</summary>
+        public static Timer Cevapla<T>(Action<T> cevap, bool surekli = false) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -56,6 +57,7 @@ namespace PlcGateway.Tests
                 foreach (Form form in Application.OpenForms)
                     if (form is T && form.Visible)
                     {
+                        if (!surekli) timer.Stop();
                         cevap((T)form);
                         break;
                     }
@@ -64,20 +66,21 @@ namespace PlcGateway.Tests
             return timer;
         }
 
-        /// <summary>Answers each message box with the button of the given result.</summary>
-        public static Timer MesajKutusunuCevapla(DialogResult sonuc = DialogResult.OK)
+        /// <summary>Answers each message box with its first button: OK.</summary>
+        public static Timer MesajKutusunuCevapla()
         {
-            return Cevapla<Form>(form =>
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
             {
-                if (form.GetType().Name.IndexOf("MessageBox", StringComparison.Ordinal) == -1) return;
-                foreach (Control c in form.Controls)
-                    if (c is Button && ((Button)c).DialogResult == sonuc)
+                foreach (Form form in Application.OpenForms)
+                    if (form.Visible && form.GetType().Name.IndexOf("MessageBox", StringComparison.Ordinal) != -1)
                     {
-                        ((Button)c).PerformClick();
+                        form.Controls.OfType<Button>().First().PerformClick();
                         return;
                     }
-                form.Close();
-            });
+            };
+            timer.Start();
+            return timer;
         }
     }
 }
