@@ -103,7 +103,7 @@ namespace PlcGateway.Tests
         }
 
         /// <summary>Reads one message of the value channel and answers it as an HMI does.</summary>
-        static XmlNode DegerMesajiAl(NetworkStream akis)
+        internal static XmlNode DegerMesajiAl(NetworkStream akis)
         {
             byte[] tampon = new byte[400000];
             string metin = "";

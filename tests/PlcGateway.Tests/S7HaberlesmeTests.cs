@@ -20,6 +20,13 @@ namespace PlcGateway.Tests
         /// link as the program does.</summary>
         public static S7Haberlesme Baslat(params string[] adresler)
         {
+            TagDosyasiYaz(adresler);
+            return Tools.S71200 = new S7Haberlesme("127.0.0.1", 0, 1);
+        }
+
+        /// <summary>A new data folder and a tag database file holding these addresses.</summary>
+        public static void TagDosyasiYaz(params string[] adresler)
+        {
             TestOrtami.YeniKlasor();
             Tools.S71200 = null;
             Tools.HMI_Baglanti = null;
@@ -30,7 +37,6 @@ namespace PlcGateway.Tests
             XML_VeriTabani vt = new XML_VeriTabani { xml_VeriTabani_DosyaYolu = TestOrtami.TagDosyasi };
             for (int i = 0; i < adresler.Length; i++)
                 vt.xml_SatirEkle(new ArrayList { "tagID", "Aciklama", "tagAdresi" }, new ArrayList { i.ToString(), "tag" + i, adresler[i] }, "PLCTagList_");
-            return Tools.S71200 = new S7Haberlesme("127.0.0.1", 0, 1);
         }
 
         public void Dispose()
