@@ -712,15 +712,15 @@ namespace SolraRo
         private System.Windows.Forms.DataGridViewTextBoxColumn Column_Adres;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column_Aciklama;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column_Deger;
-        public System.Windows.Forms.ListBox listBox_Alarm;
+        private System.Windows.Forms.ListBox listBox_Alarm;
         private System.Windows.Forms.GroupBox groupBox_PLC;
         private System.Windows.Forms.GroupBox groupBox_ServerPort;
         private System.Windows.Forms.StatusStrip statusStrip1;
-        public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_PLC;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_PLC;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Bekleme;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Hiz;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Network;
-        public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Lisans;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Lisans;
         private System.Windows.Forms.Button button_TagEkle;
         private System.Windows.Forms.Button button_DegerDegistir;
         private System.Windows.Forms.Button button_TagSil;
@@ -745,11 +745,11 @@ namespace SolraRo
         public System.Windows.Forms.RadioButton radioButton_Online;
         public System.Windows.Forms.RadioButton radioButton_Offline;
         private System.Windows.Forms.Button button_AyarKaydet;
-        public System.Windows.Forms.DataGridView dataGridView_ServerPort;
+        private System.Windows.Forms.DataGridView dataGridView_ServerPort;
         private System.Windows.Forms.Label label_YeniPort;
-        public System.Windows.Forms.NumericUpDown numericUpDown_YeniPort;
+        private System.Windows.Forms.NumericUpDown numericUpDown_YeniPort;
         private System.Windows.Forms.Label label_PortAciklama;
-        public System.Windows.Forms.TextBox textBox_PortAciklama;
+        private System.Windows.Forms.TextBox textBox_PortAciklama;
         private System.Windows.Forms.Button button_PortEkle;
         private System.Windows.Forms.Button button_PortSil;
         private System.Windows.Forms.Button button_PortAktif;
@@ -761,7 +761,7 @@ namespace SolraRo
         private System.Windows.Forms.Label label_AktivasyonCode;
         public System.Windows.Forms.TextBox textBox_AktivasyonCode;
         private System.Windows.Forms.Button button_Aktivasyon;
-        public System.Windows.Forms.Label label_AktivasyonDurum;
+        private System.Windows.Forms.Label label_AktivasyonDurum;
         private System.Windows.Forms.Timer timer_Ekran;
     }
 }
