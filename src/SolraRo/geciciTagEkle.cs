@@ -58,6 +58,7 @@ namespace SolraRo
                 yeniTagNesnesi.Aciklama = textBox_Aciklama.Text;  // PLC Tag Ekleme- 5 aşama
 
                 Tools.S71200.PLCTagList.Add(yeniTagNesnesi);            // PLC Tag Ekleme- 6 aşama
+                Tools.S71200.RebuildDataBlocks();
 
                 // The grid must be rebuilt before selecting, so that a row for the new tag ID
                 // exists.
@@ -91,6 +92,7 @@ namespace SolraRo
                 yeniTagNesnesi.Aciklama = textBox_Aciklama.Text;  // PLC Tag Ekleme- 5 aşama
 
                 Tools.TCP_Only_Cominication.PLCTagList.Add(yeniTagNesnesi);     // PLC Tag Ekleme- 6 aşama
+                Tools.TCP_Only_Cominication.TagListi_YollamaListene_Yukle();
 
                 Tools.TagListi_DataGridde_Goruntule_TCP(Tools.AnaForm.dataGridView_PLC, true);
                 Tools.DataGrid_SecimYap(Tools.AnaForm.dataGridView_PLC, yeniTagNesnesi.tagID, Localization.StringTable.GetString198(), Localization.StringTable.GetString198());

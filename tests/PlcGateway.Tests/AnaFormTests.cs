@@ -80,7 +80,7 @@ namespace PlcGateway.Tests
         }
 
         [Fact]
-        public void AddTemporaryTag_RefusesABadAddress()
+        public void AddTemporaryTag_RefusesABadAddress_AndReadsTheNewTag()
         {
             int sayi = Tools.S71200.PLCTagList.Count;
             Timer mesaj = TestOrtami.MesajKutusunuCevapla();
@@ -103,6 +103,11 @@ namespace PlcGateway.Tests
             mesaj.Stop();
             Assert.Equal(adres, Tools.S71200.PLCTagList.Last().tagAdresi);
             Assert.Equal(adres, ana.dataGridView_PLC.SelectedRows[0].Cells[1].Value);
+            // DB1.DBW8 lies past the bytes the sample tags read; the link reads it from now on.
+            S7Client plc = new S7Client();
+            plc.ConnectTo("127.0.0.1", 0, 1, true);
+            plc.DBWrite(1, 8, 2, Tools.ShortToByte(-5));
+            Assert.True(TestOrtami.Bekle(() => ana.dataGridView_PLC.Rows.Cast<DataGridViewRow>().Any(r => Equals(r.Cells[1].Value, adres) && Equals(r.Cells[3].Value, (short)-5))));
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using System.Xml;
 using Localization;
 using SolraRo;
@@ -167,6 +168,26 @@ namespace PlcGateway.Tests
             cihaz = new Cihaz();
             lock (cihaz.Degerler) cihaz.Degerler[isaret] = "True";
             Assert.True(TestOrtami.Bekle(() => tcp.Baglanti_Durumu == BaglantiDurumu.Baglanti_Kuruldu && Equals(tcp.PLCTagList[0].tag_Degeri, "True")));
+        }
+
+        [Fact]
+        public void TemporaryTag_IsAskedOfTheDevice()
+        {
+            Baslat(Isaret("MB6.0", "Int"));
+            Assert.True(TestOrtami.Bekle(() => tcp.Baglanti_Durumu == BaglantiDurumu.Baglanti_Kuruldu));
+            lock (cihaz.Degerler) cihaz.Degerler[Isaret("MB7.0", "Int")] = "9";
+            using (anaForm ana = new anaForm())
+            {
+                Tools.AnaForm = ana;
+                TestOrtami.Cevapla<geciciTagEkle>(f =>
+                {
+                    ((TextBox)Tools.KontrolGetir(StringTable.GetString357(), f)).Text = Isaret("MB7.0", "Int");
+                    ((Button)Tools.KontrolGetir(StringTable.GetString355(), f)).PerformClick();
+                });
+                new geciciTagEkle().ShowDialog();
+                Tools.AnaForm = null;
+            }
+            Assert.True(TestOrtami.Bekle(() => Equals(tcp.PLCTagList.Last().tag_Degeri, "9")));
         }
     }
 }
