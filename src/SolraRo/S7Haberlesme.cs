@@ -30,7 +30,7 @@ namespace SolraRo
         public int Baglanti_Koptugunda_Bekleme_Zamani
         {
             get { return _Baglanti_Koptugunda_Bekleme_Zamani; }
-            set { _Baglanti_Koptugunda_Bekleme_Zamani = value; }
+            set { _Baglanti_Koptugunda_Bekleme_Zamani = value; timer_Baglanti_Bekleme.Interval = value; }
         }
         /// <summary>Ana çalışma Timer' larının çalışma hızlarını tutarlar. S7Haberlesme sınıfı bu sınıflar yardımıyla Tag' leri okur. PLC ile bağlantı kurmayı sağlar.</summary>
         public int PLC_Baglanti_Hizi
@@ -73,7 +73,11 @@ namespace SolraRo
 
         public void Dispose()
         {
-            // Dispose only suppresses finalisation; timers and clients are not released here.
+            // The timers stop and the clients are disconnected, then finalisation is suppressed.
+            calismayi_Bitir = true;
+            timer_Tag.Dispose();
+            timer_Baglanti_Bekleme.Dispose();
+            disconnect();
             GC.SuppressFinalize(this);
         }
 
@@ -84,6 +88,8 @@ namespace SolraRo
 
         public Kontrol_Durum tagKontrol_Durum = Kontrol_Durum.Bitti;
         public Kontrol_Durum yazma_Durum = Kontrol_Durum.Bitti;
+        /// <summary>Each side checks the other's state and sets its own under this lock.</summary>
+        private readonly object durumKilidi = new object();
         public PLC_Gonderme_Alma_Kanal_Secimi plc_Gonderme_Alma_Kanal_Secimi = PLC_Gonderme_Alma_Kanal_Secimi.Ayni_Kanal;
         /// <summary>S7Haberlesme Sınıfı içinde kullanılan Timer' lardan yeniden PLC' ye bağlantı kurmak ve belirli aralıklarla Tag leri güncellemek için
         /// kullanılan global değişkendir. Programı durdurmak istediğimizde olası hatalarda programın tamamen durması ve bellekten silinmesine yardımcı olur. True
@@ -157,8 +163,7 @@ namespace SolraRo
             timer_Tag.Enabled = true;
 
             timer_Baglanti_Bekleme.Elapsed += new ElapsedEventHandler(timer_Baglanti_Bekleme_Elapsed);
-            // The interval is copied once, here. Changing Baglanti_Koptugunda_Bekleme_Zamani later
-            // does not change the running timer.
+            // Setting Baglanti_Koptugunda_Bekleme_Zamani later sets the timer's interval too.
             timer_Baglanti_Bekleme.Interval = Baglanti_Koptugunda_Bekleme_Zamani;
             timer_Baglanti_Bekleme.AutoReset = true;
         }
@@ -183,11 +188,14 @@ namespace SolraRo
                 timer_Tag.Enabled = false;
                 // On a shared connection the tick is skipped while DBWrite is running. The finally
                 // block still re-enables the timer and marks the check as finished.
-                if (plc_Gonderme_Alma_Kanal_Secimi == PLC_Gonderme_Alma_Kanal_Secimi.Ayni_Kanal)
-                    if (yazma_Durum == Kontrol_Durum.Basladi) return;
-                // While this is Basladi, DBWrite on a shared connection waits before using the
-                // client.
-                tagKontrol_Durum = Kontrol_Durum.Basladi;
+                lock (durumKilidi)
+                {
+                    if (plc_Gonderme_Alma_Kanal_Secimi == PLC_Gonderme_Alma_Kanal_Secimi.Ayni_Kanal)
+                        if (yazma_Durum == Kontrol_Durum.Basladi) return;
+                    // While this is Basladi, DBWrite on a shared connection waits before using the
+                    // client.
+                    tagKontrol_Durum = Kontrol_Durum.Basladi;
+                }
                 if (PLC == null) return;
 
                 zaman2 = DateTime.Now;
@@ -384,10 +392,9 @@ namespace SolraRo
                 tampon_DBlok.pasif = false;
                 DBlok.Add(tampon_DBlok);
             }
-            // Marker range bounds are taken from the DataBlok tags in the list.
-            MBlok.Baslangic = PLCTagList.Where(z => AdresCozumle(z.tagAdresi).veriAlani_Tipi == VeriAlani_Tipi.DataBlok).Min(c => AdresCozumle(c.tagAdresi).Baslangic);
-            MBlok.Bitis = PLCTagList.Where(z => AdresCozumle(z.tagAdresi).veriAlani_Tipi == VeriAlani_Tipi.DataBlok).Max(c => AdresCozumle(c.tagAdresi).Baslangic + AdresCozumle(c.tagAdresi).ByteUzunluk);
-            MBlok.Bitis = 0;
+            // Marker range bounds are taken from the marker tags in the list; without any, both are 0.
+            MBlok.Baslangic = PLCTagList.Where(z => AdresCozumle(z.tagAdresi).veriAlani_Tipi == VeriAlani_Tipi.Markers_Flags).Select(c => AdresCozumle(c.tagAdresi).Baslangic).DefaultIfEmpty(0).Min();
+            MBlok.Bitis = PLCTagList.Where(z => AdresCozumle(z.tagAdresi).veriAlani_Tipi == VeriAlani_Tipi.Markers_Flags).Select(c => AdresCozumle(c.tagAdresi).Baslangic + AdresCozumle(c.tagAdresi).ByteUzunluk).DefaultIfEmpty(0).Max();
 
         }
         /// <summary>Bu metot PLC den Read yada Write edilecek adres bilgisinin PLC' nin anlayacağı dilde okunmasını ve tanımlanmasını sağlar.
@@ -677,14 +684,20 @@ namespace SolraRo
                                 Tools.MesajListesi.Add("PLC yada Tag hatali . DB No : " + item.DBNo + StringTable.GetString516() + item.DBNo + " Olan Tag listesi hata aliyor . Hata Kodu : " + okumaSonuc + ". PLC' den veya Data blok (Tag) dan veri okunamaz , 2 sn daha bekleniyor... ");
                             else
                                 Tools.MesajListesi.Add("Haberlesme Hatasi DB Tag No : " + item.DBNo + " Okuma Hatasi . Hata Kodu : " + okumaSonuc);
-                            if(okumaSonuc > 9000000)
-                                Tools.listBox_Alarm.Items.Insert(0, DateTime.Now.ToString("G") + " : " + "PLC yada Tag hatali." + " DB No : " + item.DBNo + StringTable.GetString523() + item.DBNo + " Olan Tag listesi hata aliyor . Hata Kodu : " + okumaSonuc);
-                            else
-                                Tools.listBox_Alarm.Items.Insert(0, DateTime.Now.ToString("G") + " : " + "Haberlesme Hatasi. DB No : " + item.DBNo + " Okuma Hatasi . Hata Kodu : " + okumaSonuc);
+                            // The alarm list belongs to the window's thread; this runs on the timer's.
+                            MethodInvoker alarmYaz = () =>
+                            {
+                                if(okumaSonuc > 9000000)
+                                    Tools.listBox_Alarm.Items.Insert(0, DateTime.Now.ToString("G") + " : " + "PLC yada Tag hatali." + " DB No : " + item.DBNo + StringTable.GetString523() + item.DBNo + " Olan Tag listesi hata aliyor . Hata Kodu : " + okumaSonuc);
+                                else
+                                    Tools.listBox_Alarm.Items.Insert(0, DateTime.Now.ToString("G") + " : " + "Haberlesme Hatasi. DB No : " + item.DBNo + " Okuma Hatasi . Hata Kodu : " + okumaSonuc);
 
-                            Tools.listBox_Alarm.SelectedIndex = 0;
-                            Tools.listBox_Alarm.Update();
-                            Tools.listBox_Alarm.Refresh();
+                                Tools.listBox_Alarm.SelectedIndex = 0;
+                                Tools.listBox_Alarm.Update();
+                                Tools.listBox_Alarm.Refresh();
+                            };
+                            if (Tools.listBox_Alarm.InvokeRequired) Tools.listBox_Alarm.BeginInvoke(alarmYaz);
+                            else alarmYaz();
                             // Any failed read disconnects the shared instance and waits 1000 ms.
                             // The next timer tick then goes through the reconnect path.
                             Tools.S71200.disconnect();
@@ -773,7 +786,7 @@ namespace SolraRo
                         sinir[0] = tampon_PLCRead[adres.Baslangic];
                         sinir[1] = tampon_PLCRead[adres.Baslangic + 1];
                         Array.Reverse(sinir);
-                        deger = BitConverter.ToInt16(sinir, 0);
+                        deger = BitConverter.ToUInt16(sinir, 0);
                         break;
                     case Veri_Tipi.VT_Dint:
                         sinir = new byte[4];
@@ -805,7 +818,7 @@ namespace SolraRo
                         sinir[3] = tampon_PLCRead[adres.Baslangic + 5];
                         sinir[4] = tampon_PLCRead[adres.Baslangic + 6];
                         sinir[5] = tampon_PLCRead[adres.Baslangic + 7];
-                        deger = string.Format(deger.ToString() + "','", Convert.ToUInt16(sinir[0]), Convert.ToUInt16(sinir[1]), Convert.ToUInt16(sinir[2]), Convert.ToUInt16(sinir[3]), Convert.ToUInt16(sinir[4]), Convert.ToUInt16(sinir[5]));
+                        deger = string.Format(deger.ToString() + "-{0}-{1} {3}:{4}:{5}", Convert.ToUInt16(sinir[0]), Convert.ToUInt16(sinir[1]), Convert.ToUInt16(sinir[2]), Convert.ToUInt16(sinir[3]), Convert.ToUInt16(sinir[4]), Convert.ToUInt16(sinir[5]));
                         break;
                     case Veri_Tipi.VT_LReal:
                         sinir = new byte[8];
@@ -963,8 +976,12 @@ namespace SolraRo
                             return false;
                         }
 
-                        if (tagKontrol_Durum == Kontrol_Durum.Bitti)
-                            break;
+                        lock (durumKilidi)
+                            if (tagKontrol_Durum == Kontrol_Durum.Bitti)
+                            {
+                                yazma_Durum = Kontrol_Durum.Basladi;
+                                break;
+                            }
                     }
                 // Setting Basladi makes new tag ticks return early until the finally block resets
                 // it.
@@ -998,7 +1015,7 @@ namespace SolraRo
                             // A bit is written by reading its whole byte, changing one bit and
                             // writing the byte back, so the other seven bits keep their current
                             // values.
-                            int okumaSonucu = PLC.DBRead(adres_.VeriAlani_No, adres_.Baslangic, 1, buf);
+                            int okumaSonucu = (plc_Gonderme_Alma_Kanal_Secimi == PLC_Gonderme_Alma_Kanal_Secimi.Farkli_Kanal ? PLC_VeriYazma : PLC).DBRead(adres_.VeriAlani_No, adres_.Baslangic, 1, buf);
                             bool[] _r_bit = Tools.ByteToBit(buf[0]);
                             _r_bit[adres_.BitNo] = Convert.ToBoolean(veri);
                             buf[0] = Tools.BitToByte(_r_bit);
@@ -1066,7 +1083,7 @@ namespace SolraRo
                                 buf[6] = Convert.ToByte(Convert.ToDateTime(veri).Minute); //dk
                                 buf[7] = Convert.ToByte(Convert.ToDateTime(veri).Second); //sn
                             }
-                            catch (Exception) { }
+                            catch (Exception) { buf = null; }
                             break;
                         }
                     case Veri_Tipi.VT_LReal:
@@ -1196,7 +1213,7 @@ namespace SolraRo
 
 
                 // On this result code both clients are disconnected and connected again. The
-                // method still returns true.
+                // method returns true only when a value was written without an error.
                 if (result == 196608)
                 {
                     if (PLC.Connected)
@@ -1209,7 +1226,7 @@ namespace SolraRo
                         PLC_VeriYazma.ConnectTo(ip, rackNo, slotNo, true);
                     }
                 }
-                return true;
+                return buf != null && result == 0;
             }
 
             catch (Exception)
@@ -1281,7 +1298,7 @@ namespace SolraRo
                             buf = new byte[adressinyapisi.ByteUzunluk];
                             PLC.DBRead(adressinyapisi.VeriAlani_No, adressinyapisi.Baslangic, adressinyapisi.ByteUzunluk, buf);
                             Array.Reverse(buf);
-                            result = BitConverter.ToInt16(buf, 0);
+                            result = BitConverter.ToUInt16(buf, 0);
                             break;
                         }
                     case Veri_Tipi.VT_Dint:
@@ -1308,7 +1325,7 @@ namespace SolraRo
                             ara[0] = buf[0];
                             ara[1] = buf[1];
                             Array.Reverse(ara); result = BitConverter.ToUInt16(ara, 0).ToString();
-                            result = string.Format(result.ToString() + "','", Convert.ToUInt16(buf[2]), Convert.ToUInt16(buf[3]), Convert.ToUInt16(buf[4]), Convert.ToUInt16(buf[5]), Convert.ToUInt16(buf[6]), Convert.ToUInt16(buf[7]));
+                            result = string.Format(result.ToString() + "-{0}-{1} {3}:{4}:{5}", Convert.ToUInt16(buf[2]), Convert.ToUInt16(buf[3]), Convert.ToUInt16(buf[4]), Convert.ToUInt16(buf[5]), Convert.ToUInt16(buf[6]), Convert.ToUInt16(buf[7]));
                             break;
                         }
                     case Veri_Tipi.VT_LReal:

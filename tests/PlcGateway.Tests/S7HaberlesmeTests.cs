@@ -67,16 +67,39 @@ namespace PlcGateway.Tests
         [Fact]
         public void DBWrite_IsReadBackByTheNextCycle()
         {
-            s7 = Baslat(Adres("DB12.DBW0", "Int"), Adres("DB12.DBX2.5", "Bool"));
+            s7 = Baslat(Adres("DB12.DBW0", "Int"), Adres("DB12.DBX2.5", "Bool"), Adres("DB12.DBB4", "DTL"));
             Assert.True(TestOrtami.Bekle(() => s7.Baglanti_Durumu == BaglantiDurumu.Baglanti_Kuruldu));
 
+            DateTime zaman = new DateTime(2024, 5, 6, 7, 8, 9);
             Assert.True(s7.DBWrite(s7.PLCTagList[0].tagAdresi, "-321"));
             Assert.True(s7.DBWrite(s7.PLCTagList[1].tagAdresi, "true"));
+            Assert.True(s7.DBWrite(s7.PLCTagList[2].tagAdresi, zaman.ToString()));
             Assert.True(TestOrtami.Bekle(() => Equals(s7.PLCTagList[0].tag_Degeri, (short)-321) && Equals(s7.PLCTagList[1].tag_Degeri, true)));
+            Assert.True(TestOrtami.Bekle(() => DateTime.TryParse(s7.PLCTagList[2].tag_Degeri as string, out DateTime okunan) && okunan == zaman));
+            Assert.Equal(zaman, Convert.ToDateTime(s7.DBRead(s7.PLCTagList[2].tagAdresi)));
 
             Assert.True(s7.DBWrite(s7.PLCTagList[1].tagAdresi, "false"));
             Assert.True(TestOrtami.Bekle(() => Equals(s7.PLCTagList[1].tag_Degeri, false)));
             Assert.Equal((short)-321, s7.DBRead(s7.PLCTagList[0].tagAdresi));
+
+            // A write the PLC refuses, and a value that is no date, write nothing and say so.
+            Assert.False(s7.DBWrite(Adres("DB12.DBW" + S7Client.DataBlockSize, "Int"), "1"));
+            Assert.False(s7.DBWrite(Adres("DB12.DBW0", "Date"), "tarih degil"));
+            Assert.Equal((short)-321, s7.DBRead(s7.PLCTagList[0].tagAdresi));
+
+            // On a separate write channel a bit's byte is read through the write client: the
+            // other bits stay even while the read client is down.
+            s7.calismayi_Bitir = true;
+            System.Threading.Thread.Sleep(300);
+            s7.disconnect();
+            s7.plc_Gonderme_Alma_Kanal_Secimi = PLC_Gonderme_Alma_Kanal_Secimi.Farkli_Kanal;
+            S7Client plc = new S7Client();
+            plc.ConnectTo("127.0.0.1", 0, 1, true);
+            plc.DBWrite(12, 2, 1, new byte[] { 0xFF });
+            Assert.True(s7.DBWrite(s7.PLCTagList[1].tagAdresi, "false"));
+            byte[] bayt = new byte[1];
+            plc.DBRead(12, 2, 1, bayt);
+            Assert.Equal(0xDF, bayt[0]);
         }
 
         [Fact]
