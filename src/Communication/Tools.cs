@@ -169,10 +169,10 @@ namespace SolraRo
         public static List<Win_HardDrive> Win_HDD_info()
         {
             List<Win_HardDrive> infos = new List<Win_HardDrive>();
-            ManagementObjectSearcher mos = new ManagementObjectSearcher
-                (StringTable.GetString419());
-
-            foreach (ManagementObject mo in mos.Get())
+            using (ManagementObjectSearcher mos = new ManagementObjectSearcher
+                (StringTable.GetString419()))
+            using (ManagementObjectCollection moc = mos.Get())
+            foreach (ManagementObject mo in moc)
             {
                 Win_HardDrive hdd = new Win_HardDrive();
                 try
@@ -381,7 +381,7 @@ namespace SolraRo
             // port or speed value throws out of the method.
             rack = Convert.ToInt16(prgCnfgAyarAl(StringTable.GetString387(), prgCnfgAyar_DosyaYolu).ToString());
             slot = Convert.ToInt16(prgCnfgAyarAl(StringTable.GetString388(), prgCnfgAyar_DosyaYolu).ToString());
-            komutKanalPORT = Convert.ToInt16(prgCnfgAyarAl(StringTable.GetString89(), prgCnfgAyar_DosyaYolu).ToString());
+            komutKanalPORT = Convert.ToInt32(prgCnfgAyarAl(StringTable.GetString89(), prgCnfgAyar_DosyaYolu).ToString());
             PLC_den_Veri_Alma_Hizi = Convert.ToInt16(prgCnfgAyarAl(StringTable.GetString427(), prgCnfgAyar_DosyaYolu).ToString());
             try
             {
@@ -985,8 +985,9 @@ namespace SolraRo
                         }
                     }//else
 
-                    // A line without the separator makes Substring throw. The error message is
-                    // then shown, and the entries read up to that point are returned.
+                    // A line without the separator, such as a blank line, holds no entry.
+                    if (txt.IndexOf(StringTable.GetString434()) == -1)
+                        continue;
                     satirVeri = txt.Substring(0, txt.IndexOf(StringTable.GetString434()));
 
                     bool isInt = int.TryParse(satirVeri, out khe);
@@ -1093,8 +1094,7 @@ namespace SolraRo
             try
             {
                 node.ChildNodes[ayarSiraNo].InnerText = deger;
-                Tools.TxtDosyaYaz(dosyaYolu, doc.InnerXml, true);
-                return true;
+                return Tools.TxtDosyaYaz(dosyaYolu, doc.InnerXml, true);
             }
             catch (Exception)
             {
@@ -1131,9 +1131,7 @@ namespace SolraRo
                     return false;
 
                 key.InnerText = deger;
-                Tools.TxtDosyaYaz(dosyaYolu, doc.InnerXml, true);
-
-                return true;
+                return Tools.TxtDosyaYaz(dosyaYolu, doc.InnerXml, true);
             }
             catch (Exception)
             {

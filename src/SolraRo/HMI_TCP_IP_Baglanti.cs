@@ -114,29 +114,33 @@ namespace SolraRo
         private void Dispose_Timer_Tick(object sender, System.Timers.ElapsedEventArgs e)
         {
             //Gonderilmis ya da gonderilemeyip suresi dolmus komutlari listeden temizliyor
+            // The list is shared with the sender loop and the command channels: each holds its lock.
             try
             {
-                List<ChannelSession> Remove_List = outgoingMessages.Cast<ChannelSession>().Where(w => w.IsLocked() && (DateTime.Now - w.LastUsed).TotalSeconds > 2.00).ToList<ChannelSession>();
-
-                foreach (ChannelSession item in Remove_List)
+                lock (outgoingMessages)
                 {
-                    outgoingMessages.Remove(item);
-                    try
-                    {
-                        item.Dispose(); 
-                    }
-                    catch { }
-                }
-                Remove_List = outgoingMessages.Cast<ChannelSession>().Where(w => !w.IsLocked() && (DateTime.Now - w.CreatedAt).TotalSeconds > 5.00).ToList<ChannelSession>();
+                    List<ChannelSession> Remove_List = outgoingMessages.Cast<ChannelSession>().Where(w => w.IsLocked() && (DateTime.Now - w.LastUsed).TotalSeconds > 2.00).ToList<ChannelSession>();
 
-                foreach (ChannelSession item in Remove_List)
-                {
-                    outgoingMessages.Remove(item);
-                    try
+                    foreach (ChannelSession item in Remove_List)
                     {
-                        item.Dispose(); 
+                        outgoingMessages.Remove(item);
+                        try
+                        {
+                            item.Dispose(); 
+                        }
+                        catch { }
                     }
-                    catch { }
+                    Remove_List = outgoingMessages.Cast<ChannelSession>().Where(w => !w.IsLocked() && (DateTime.Now - w.CreatedAt).TotalSeconds > 5.00).ToList<ChannelSession>();
+
+                    foreach (ChannelSession item in Remove_List)
+                    {
+                        outgoingMessages.Remove(item);
+                        try
+                        {
+                            item.Dispose(); 
+                        }
+                        catch { }
+                    }
                 }
             }
             catch (Exception)
@@ -227,6 +231,16 @@ namespace SolraRo
                 }
             }
 
+
+            // The server ports for other applications are closed too, and the timers stop.
+            foreach (Baglanti_Parametreleri bp_ in bp_Server_Port)
+            {
+                if (bp_.Client != null) bp_.Client.Close();
+                if (bp_.Stream != null) bp_.Stream.Close();
+                if (bp_.myServer != null) bp_.myServer.Stop();
+            }
+            timer_Genel.Enabled = false;
+            timer_Baglan.Enabled = false;
 
             if (kanal_KomutAl_Genel != null) kanal_KomutAl_Genel.Abort();
             if (kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla != null) kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Abort();
@@ -323,8 +337,9 @@ namespace SolraRo
                 }
                 for (int i = 0; i < PLC_Comm.Get_PLCTagList().Count; i++)
                 {
-                    if (PLC_Comm.Get_PLCTagList()[i].tag_Degeri == null || PLC_Comm.Get_TagList_Tampon()[i].tag_Degeri == null) continue;
-                    if (PLC_Comm.Get_PLCTagList()[i].tag_Degeri.ToString().Trim() == PLC_Comm.Get_TagList_Tampon()[i].tag_Degeri.ToString().Trim()) continue;
+                    // A value that was null before and has one now counts as changed.
+                    if (PLC_Comm.Get_PLCTagList()[i].tag_Degeri == null) continue;
+                    if (PLC_Comm.Get_TagList_Tampon()[i].tag_Degeri != null && PLC_Comm.Get_PLCTagList()[i].tag_Degeri.ToString().Trim() == PLC_Comm.Get_TagList_Tampon()[i].tag_Degeri.ToString().Trim()) continue;
                     degisiklik_var = true;
                     PLCTag Degerler = PLC_Comm.Get_PLCTagList()[i];
                     XmlNode Node1 = _Gonderilecek_Veri.CreateElement(StringTable.GetString368());
@@ -599,6 +614,8 @@ namespace SolraRo
                     }
                     catch (Exception)
                     {
+                        // The listener is stopped so that the next pass can bind the port again.
+                        if (_bp.myServer != null) _bp.myServer.Stop();
                         Network_Baglanti_Bilgileri_Al();
                     }
                 }
@@ -621,7 +638,7 @@ namespace SolraRo
                 if (BrasaRo_IP_Adresi.Trim() == StringTable.GetString68()) continue;
                 _bp.simdikiZaman = DateTime.Now;
                 TimeSpan ts = _bp.simdikiZaman - _bp.oncekiZaman;
-                _bp.baglanti_Hizi = ts.Milliseconds;
+                _bp.baglanti_Hizi = ts.TotalMilliseconds;
                 _bp.oncekiZaman = _bp.simdikiZaman;
                 this.baglanti_Hizi = _bp.baglanti_Hizi;
 
@@ -652,7 +669,7 @@ namespace SolraRo
 
                             _bp.simdikiZaman = DateTime.Now;
                             ts = _bp.simdikiZaman - _bp.oncekiZaman;
-                            _bp.baglanti_Hizi = ts.Milliseconds;
+                            _bp.baglanti_Hizi = ts.TotalMilliseconds;
                             _bp.oncekiZaman = _bp.simdikiZaman;
                             this.baglanti_Hizi = _bp.baglanti_Hizi;
 
@@ -707,7 +724,7 @@ namespace SolraRo
                                             _Comm_PROD.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
                                             _Comm_PROD.Name = Degerleri_Gonder;
                                             _Comm_PROD.IsOpen(true);
-                                            outgoingMessages.Add(_Comm_PROD);
+                                            lock (outgoingMessages) outgoingMessages.Add(_Comm_PROD);
                                         }
                                         
                                     }
@@ -720,7 +737,7 @@ namespace SolraRo
                                         _Comm_PROD.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
                                         _Comm_PROD.Name = Degerleri_Gonder;
                                         _Comm_PROD.IsOpen(true);
-                                        outgoingMessages.Add(_Comm_PROD);
+                                        lock (outgoingMessages) outgoingMessages.Add(_Comm_PROD);
                                     }
                                 }
 
@@ -733,7 +750,7 @@ namespace SolraRo
                                     _Comm_PROD.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
                                     _Comm_PROD.Name = Degerleri_Gonder;
                                     _Comm_PROD.IsOpen(true);
-                                    outgoingMessages.Add(_Comm_PROD);
+                                    lock (outgoingMessages) outgoingMessages.Add(_Comm_PROD);
                                 }
 
                                 if (Tools.MesajListesi != null)
@@ -745,12 +762,13 @@ namespace SolraRo
                                         _Comm_PROD.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
                                         _Comm_PROD.Name = Degerleri_Gonder;
                                         _Comm_PROD.IsOpen(true);
-                                        outgoingMessages.Add(_Comm_PROD);
+                                        lock (outgoingMessages) outgoingMessages.Add(_Comm_PROD);
                                     }
                             }
 
 
-                            ChannelSession _Comm = outgoingMessages.Cast<ChannelSession>().Where(w => (int)w.ChannelName == _bp.Baglanti_ID && w.IsOpen() && !w.IsLocked()).FirstOrDefault();
+                            ChannelSession _Comm;
+                            lock (outgoingMessages) _Comm = outgoingMessages.Cast<ChannelSession>().Where(w => (int)w.ChannelName == _bp.Baglanti_ID && w.IsOpen() && !w.IsLocked()).FirstOrDefault();
                             if (_Comm == null) continue;
 
                             if (!_Comm.IsOpen()) continue;

@@ -93,6 +93,7 @@ namespace SolraRo
                     }
                     catch (Exception ex)
                     {
+                        throw;
                     }
                     finally
                     {
@@ -176,6 +177,7 @@ namespace SolraRo
                     }
                     catch (Exception ex)
                     {
+                        throw;
                     }
                     finally
                     {
@@ -185,6 +187,8 @@ namespace SolraRo
             }
             catch (Exception exk4tl04)
             {
+                // A list that could not be loaded fails the command, and the HMI is asked for it again.
+                throw;
             }
             finally
             {
@@ -308,7 +312,7 @@ namespace SolraRo
                              (Tools.plcIpAdresi.Trim() != Tools.prgCnfgAyarAl(StringTable.GetString385(), Tools.prgCnfgAyar_DosyaYolu).ToString().Trim() ||
                                        Tools.rack != Convert.ToInt16(Tools.prgCnfgAyarAl(StringTable.GetString387(), Tools.prgCnfgAyar_DosyaYolu).ToString()) ||
                                        Tools.slot != Convert.ToInt16(Tools.prgCnfgAyarAl(StringTable.GetString388(), Tools.prgCnfgAyar_DosyaYolu).ToString()) ||
-                             Tools.komutKanalPORT != Convert.ToInt16(Tools.prgCnfgAyarAl(StringTable.GetString89(), Tools.prgCnfgAyar_DosyaYolu).ToString())
+                             Tools.komutKanalPORT != Convert.ToInt32(Tools.prgCnfgAyarAl(StringTable.GetString89(), Tools.prgCnfgAyar_DosyaYolu).ToString())
                              )
                         )
                     {
@@ -345,8 +349,8 @@ namespace SolraRo
                     }
                     if (
                              (Tools.plcIpAdresi.Trim() != Tools.prgCnfgAyarAl(StringTable.GetString385(), Tools.prgCnfgAyar_DosyaYolu).ToString().Trim() ||
-                                       Tools.Connect_TCP_Port != Convert.ToInt16(Tools.prgCnfgAyarAl(9, Tools.prgCnfgAyar_DosyaYolu).ToString()) ||
-                             Tools.komutKanalPORT != Convert.ToInt16(Tools.prgCnfgAyarAl(StringTable.GetString89(), Tools.prgCnfgAyar_DosyaYolu).ToString())
+                                       Tools.Connect_TCP_Port != Convert.ToInt32(Tools.prgCnfgAyarAl(9, Tools.prgCnfgAyar_DosyaYolu).ToString()) ||
+                             Tools.komutKanalPORT != Convert.ToInt32(Tools.prgCnfgAyarAl(StringTable.GetString89(), Tools.prgCnfgAyar_DosyaYolu).ToString())
                              )
                         )
                     {
@@ -419,7 +423,7 @@ namespace SolraRo
                 kanalYolla.Name = b;
                 kanalYolla.IsOpen(true);
 
-                Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
+                lock (Tools.HMI_Baglanti.outgoingMessages) Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
             }
             else if (Tools.prg_CalismaTipi == Prg_Calisma_Tipi.Offline_Calisma)
             {
@@ -430,7 +434,7 @@ namespace SolraRo
                 kanalYolla.Name = b;
                 kanalYolla.IsOpen(true);
 
-                Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
+                lock (Tools.HMI_Baglanti.outgoingMessages) Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
             }
         }
 
@@ -508,8 +512,8 @@ namespace SolraRo
 
                 if (komutKomutAdi == StringTable.GetString404())
                 {
-                    k_DigerUygulamalar_Tag_Deger_istedi(ndKomut, ref cevap);
                     komutAdi = KomutAdi._Diger_Uygulamalar_Tag_Deger_istedi;
+                    k_DigerUygulamalar_Tag_Deger_istedi(ndKomut, ref cevap);
                     return true;
                 }
 
@@ -594,6 +598,7 @@ namespace SolraRo
                                     pt11.tagAdresi = _tagAdres;
 
                                     var atags = Tools.S71200.AdresCozumle(pt11.tagAdresi);
+                                    if (atags == null) continue;
 
                                     if (Tools.veriTipi_BosDegeri(atags.veriTipi) != null)
                                         pt11.tag_Degeri = Tools.veriTipi_BosDegeri(atags.veriTipi);
@@ -694,6 +699,7 @@ namespace SolraRo
                                     pt11.tagAdresi = _tagAdres;
 
                                     var atags = Tools.TCP_Only_Cominication.AdresCozumle(pt11.tagAdresi);
+                                    if (atags == null) continue;
 
                                     if (Tools.veriTipi_BosDegeri(atags.veriTipi) != null)
                                         pt11.tag_Degeri = Tools.veriTipi_BosDegeri(atags.veriTipi);
@@ -740,6 +746,8 @@ namespace SolraRo
             }
             catch (Exception exk4tl06)
             {
+                // The request fails and the channel answers it as refused.
+                throw;
             }
             finally
             { }
@@ -806,6 +814,7 @@ namespace SolraRo
                                     pt11.tagAdresi = _tagAdres;
 
                                     var atags = Tools.S71200.AdresCozumle(pt11.tagAdresi);
+                                    if (atags == null) continue;
 
                                     if (Tools.veriTipi_BosDegeri(atags.veriTipi) != null)
                                         pt11.tag_Degeri = Tools.veriTipi_BosDegeri(atags.veriTipi);
@@ -918,6 +927,7 @@ namespace SolraRo
                                     pt11.tagAdresi = _tagAdres;
 
                                     var atags = Tools.TCP_Only_Cominication.AdresCozumle(pt11.tagAdresi);
+                                    if (atags == null) continue;
 
                                     if (Tools.veriTipi_BosDegeri(atags.veriTipi) != null)
                                         pt11.tag_Degeri = Tools.veriTipi_BosDegeri(atags.veriTipi);

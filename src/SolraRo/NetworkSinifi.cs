@@ -67,7 +67,8 @@ namespace SolraRo
         private void TaramaSirasi(int tsira, bool dur)
         {
             ipTaramaSirasi = tsira;
-            ipTaramaDurdur = dur;
+            // Only a stop is passed on: writing false back could undo a stop set meanwhile.
+            if (dur) ipTaramaDurdur = true;
         }
         private void IpTaramayiBaslat(string agGecidi)
         {
@@ -123,7 +124,7 @@ namespace SolraRo
 
         public bool pingAt(string IpVeyaHosAdi)
         {
-            Ping Gonder = new Ping();
+            using (Ping Gonder = new Ping())
             try
             {
                 PingReply cevap = Gonder.Send(IpVeyaHosAdi);
@@ -198,12 +199,13 @@ namespace SolraRo
         public string WebHtmlAl(string siteAdresi)
         {
             string data = Localization.StringTable.GetString63();
-            WebClient Wclient = new WebClient();
+            using (WebClient Wclient = new WebClient())
             try
             {
 
                 data = Wclient.DownloadString(siteAdresi);
-                data = data.Substring(data.IndexOf(Localization.StringTable.GetString378()));
+                if (data.IndexOf(Localization.StringTable.GetString378()) != -1)
+                    data = data.Substring(data.IndexOf(Localization.StringTable.GetString378()));
 
                 return data;
             }

@@ -77,7 +77,7 @@ namespace SolraRo
             XmlNode XML_SatirID_Attribute = XML_Tablo_Sec.ChildNodes[0].ChildNodes.Cast<XmlNode>().Where(t => t.Name.Trim().ToLower() == StringTable.GetString541()).FirstOrDefault();
 
             // Satır id attribute bulunmuyor..
-            if (XML_SatirID_Attribute.Attributes.Count == 0) return null;
+            if (XML_SatirID_Attribute == null || XML_SatirID_Attribute.Attributes.Count == 0) return null;
 
             int l_SatirID = 0;
             bool l_SatirID_Durum =int.TryParse(XML_SatirID_Attribute.Attributes[0].Value, out l_SatirID);
@@ -198,7 +198,7 @@ namespace SolraRo
             XmlNode XML_SatirID_Attribute = XML_Tablo_Sec.ChildNodes[0].ChildNodes.Cast<XmlNode>().Where(t => t.Name.Trim().ToLower() == StringTable.GetString541()).FirstOrDefault();
 
             // Satır id attribute bulunmuyor..
-            if (XML_SatirID_Attribute.Attributes.Count == 0) return false;
+            if (XML_SatirID_Attribute == null || XML_SatirID_Attribute.Attributes.Count == 0) return false;
 
             int SatirID=0;
             bool SatirID_Durum = int.TryParse(XML_SatirID_Attribute.Attributes[0].Value, out SatirID);

@@ -394,7 +394,7 @@ namespace SolraRo
             this.numericUpDown_KanalKomutPort.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_KanalKomutPort.TabIndex = 7;
             this.numericUpDown_KanalKomutPort.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numericUpDown_KanalKomutPort.Maximum = new decimal(new int[] { 32767, 0, 0, 0 });
+            this.numericUpDown_KanalKomutPort.Maximum = new decimal(new int[] { 65533, 0, 0, 0 });
             // 
             // label_HMI_IP
             // 

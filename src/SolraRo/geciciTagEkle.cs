@@ -51,7 +51,7 @@ namespace SolraRo
                     return;
                 }
                 // PLCTag Ekle işlemlerini yap!
-                int tagID = Tools.S71200.PLCTagList.Cast<PLCTag>().Select(q => q).Max(w => w.tagID); // PLC Tag Ekleme- 1 aşama
+                int tagID = Tools.TagList_Maks_TagID(Tools.S71200.PLCTagList); // PLC Tag Ekleme- 1 aşama
                 PLCTag yeniTagNesnesi = new PLCTag();                   // PLC Tag Ekleme- 2 aşama
                 yeniTagNesnesi.tagID = tagID + 1;                       // PLC Tag Ekleme- 3 aşama
                 yeniTagNesnesi.tagAdresi = CozumDegiskeni.TumAdres;     // PLC Tag Ekleme- 4 aşama
@@ -83,8 +83,8 @@ namespace SolraRo
                     MessageBox.Show(Localization.StringTable.GetString353(), Localization.StringTable.GetString91(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                // Same next-ID rule as above; an empty TCP tag list makes Max throw.
-                int tagID = Tools.TCP_Only_Cominication.PLCTagList.Cast<PLCTag>().Select(q => q).Max(w => w.tagID); // PLC Tag Ekleme- 1 aşama
+                // Same next-ID rule as above; the first tag of an empty list gets ID 0.
+                int tagID = Tools.TagList_Maks_TagID(Tools.TCP_Only_Cominication.PLCTagList); // PLC Tag Ekleme- 1 aşama
 
                 PLCTag yeniTagNesnesi = new PLCTag();                   // PLC Tag Ekleme- 2 aşama
                 yeniTagNesnesi.tagID = tagID + 1;                       // PLC Tag Ekleme- 3 aşama

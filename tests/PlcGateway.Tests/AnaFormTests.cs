@@ -161,6 +161,11 @@ namespace PlcGateway.Tests
             Assert.Equal(200, Tools.S71200.PLC_Baglanti_Hizi);
             Assert.True(eski.calismayi_Bitir);
 
+            // A command port above 32767 alone.
+            ana.numericUpDown_KanalKomutPort.Value = 40000;
+            Tikla("button_AyarKaydet");
+            Assert.Equal(40000, Tools.komutKanalPORT);
+
             ana.radioButton_Offline.Checked = true;
             Assert.Equal(Prg_Calisma_Tipi.Offline_Calisma, Tools.prg_CalismaTipi);
             Assert.Equal(((int)Prg_Calisma_Tipi.Offline_Calisma).ToString(), Tools.prgCnfgAyarAl(8, Tools.prgCnfgAyar_DosyaYolu));

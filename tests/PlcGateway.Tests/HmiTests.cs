@@ -172,6 +172,13 @@ namespace PlcGateway.Tests
 
             cevap = Gonder(15300, Komut(StringTable.GetString404(), "yanlis", new[] { new[] { adres } }));
             Assert.DoesNotContain(deger, cevap);
+
+            // Closing the channels frees the port and stops the timers.
+            hmi.Baglantilari_Kapat();
+            Assert.False(hmi.timer_Genel.Enabled);
+            TcpListener yeniden = new TcpListener(IPAddress.Loopback, 15300);
+            yeniden.Start();
+            yeniden.Stop();
         }
 
         [Fact]

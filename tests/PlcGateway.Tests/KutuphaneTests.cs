@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Localization;
 using SolraRo;
 using Xunit;
@@ -80,6 +81,14 @@ namespace PlcGateway.Tests
             Assert.Equal("ANAHTAR1", Tools.prgCnfgAyarAl(StringTable.GetString424(), dosya));
             Assert.False(Tools.TxtDosyaYaz(dosya, "xml olmayan metin", true));
             Assert.False(Tools.TxtDosyaYaz(dosya + ".yok", "metin"));
+
+            // An ini file's blank line holds no entry; the lines after it are still read.
+            string ini = Path.ChangeExtension(dosya, "ini"), ayrac = StringTable.GetString434();
+            File.WriteAllText(ini, "[Bolum]\n1" + ayrac + "bir\n\n2" + ayrac + "iki\n");
+            var mesaj = TestOrtami.MesajKutusunuCevapla();
+            SortedList okunan = Tools.iniDosyasiOku(ini);
+            mesaj.Stop();
+            Assert.Equal(new object[] { "bir", "iki" }, okunan.Values.Cast<object>());
         }
 
         [Fact]

@@ -103,6 +103,14 @@ namespace PlcGateway.Tests
         }
 
         [Fact]
+        public void TemporaryTag_CanBeTheFirstOfAnEmptyList()
+        {
+            s7 = Baslat();
+            TestOrtami.GeciciTagEkle(Adres("DB19.DBW0", "Int"));
+            Assert.Equal(0, s7.PLCTagList.Single().tagID);
+        }
+
+        [Fact]
         public void TagPastTheEndOfABlock_MarksThatBlockPassive()
         {
             S7Client plc = new S7Client();

@@ -173,21 +173,12 @@ namespace PlcGateway.Tests
         [Fact]
         public void TemporaryTag_IsAskedOfTheDevice()
         {
-            Baslat(Isaret("MB6.0", "Int"));
-            Assert.True(TestOrtami.Bekle(() => tcp.Baglanti_Durumu == BaglantiDurumu.Baglanti_Kuruldu));
+            // The first tag of an empty list.
+            Baslat();
             lock (cihaz.Degerler) cihaz.Degerler[Isaret("MB7.0", "Int")] = "9";
-            using (anaForm ana = new anaForm())
-            {
-                Tools.AnaForm = ana;
-                TestOrtami.Cevapla<geciciTagEkle>(f =>
-                {
-                    ((TextBox)Tools.KontrolGetir(StringTable.GetString357(), f)).Text = Isaret("MB7.0", "Int");
-                    ((Button)Tools.KontrolGetir(StringTable.GetString355(), f)).PerformClick();
-                });
-                new geciciTagEkle().ShowDialog();
-                Tools.AnaForm = null;
-            }
-            Assert.True(TestOrtami.Bekle(() => Equals(tcp.PLCTagList.Last().tag_Degeri, "9")));
+            TestOrtami.GeciciTagEkle(Isaret("MB7.0", "Int"));
+            Assert.Equal(0, tcp.PLCTagList.Single().tagID);
+            Assert.True(TestOrtami.Bekle(() => Equals(tcp.PLCTagList.Single().tag_Degeri, "9")));
         }
     }
 }

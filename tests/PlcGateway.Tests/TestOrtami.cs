@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using Localization;
 using SolraRo;
 using Xunit;
 
@@ -64,6 +66,20 @@ namespace PlcGateway.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        /// <summary>Adds a tag through the temporary tag dialog's own button, with a window that is
+        /// not started as Tools.AnaForm; an error of the button comes out here.</summary>
+        public static void GeciciTagEkle(string adres)
+        {
+            using (anaForm ana = new anaForm())
+            using (geciciTagEkle form = new geciciTagEkle())
+            {
+                Tools.AnaForm = ana;
+                ((TextBox)Tools.KontrolGetir(StringTable.GetString357(), form)).Text = adres;
+                try { typeof(geciciTagEkle).GetMethod("ekleTagButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }); }
+                finally { Tools.AnaForm = null; }
+            }
         }
 
         /// <summary>Answers each message box with its first button: OK.</summary>
