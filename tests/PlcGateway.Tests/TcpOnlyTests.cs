@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -147,6 +148,27 @@ namespace PlcGateway.Tests
             Assert.True(Tools.komut.Komut_Calistir(HmiTests.Komut(StringTable.GetString400(), "", new[] { new[] { Isaret("MB3.0", "Int"), "12" } }), ref ad, ref cevap));
             Assert.Equal(new[] { Isaret("MB3.0", "Int"), "12" }, cihaz.Yazilanlar.Single());
             Assert.True(TestOrtami.Bekle(() => Equals(tcp.PLCTagList[0].tag_Degeri, "12")));
+        }
+
+        [Fact]
+        public void SettingsCommand_RemakesTheLinkOnTheNewPort()
+        {
+            Baslat(Isaret("MB8.0", "Int"));
+            using (anaForm ana = new anaForm())
+            {
+                Tools.AnaForm = ana;
+                typeof(anaForm).GetMethod("Dosyalari_Olustur", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, null);
+                Tools.AyarVerileriniYukle();
+                XmlDocument doc = new XmlDocument();
+                XmlNode komut = doc.AppendChild(doc.CreateElement("Komut"));
+                komut.AppendChild(doc.CreateElement("Ad"));
+                komut.AppendChild(doc.CreateElement("Ayarlar")).AppendChild(doc.CreateElement(StringTable.GetString426())).InnerText = (Port + 1).ToString();
+                Tools.komut.k_Ayar_Bilgileri(komut);
+                Tools.AnaForm = null;
+            }
+            Assert.True(tcp.calismayi_Bitir);
+            tcp = Tools.TCP_Only_Cominication;
+            Assert.Equal(Port + 1, tcp.port);
         }
 
         [Fact]
