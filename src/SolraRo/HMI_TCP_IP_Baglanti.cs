@@ -530,7 +530,7 @@ namespace SolraRo
                                     BUFFER = BUFFER.Trim();
                                     if (BUFFER.IndexOf(StringTable.GetString378()) != -1) BUFFER = BUFFER.Remove(0, BUFFER.IndexOf(StringTable.GetString378()));
 
-                                    if (_bp.Baglanti_ID != 3)
+                                    if (_bp.Baglanti_ID != (int)Kanal_Adi.Diger_Uygulamalardan_Komut_Al)
                                     {
                                         KomutAdi gelenKomut = KomutAdi._None;
                                         bool komutCalistirildi = Tools.komut.Komut_Calistir(BUFFER, ref gelenKomut, ref Cevap_IP_Adresi);
@@ -544,7 +544,7 @@ namespace SolraRo
                                         Tekrar_Gonderilecek = null;
                                         Gonderilecek = null;
                                     }
-                                    if (_bp.Baglanti_ID == 3) //Diger Uygulamalardan gelen komutlar
+                                    if (_bp.Baglanti_ID == (int)Kanal_Adi.Diger_Uygulamalardan_Komut_Al) //Diger Uygulamalardan gelen komutlar
                                     {
                                         KomutAdi gelenKomut = KomutAdi._None;
                                         bool komutCalistirildi = Tools.komut.Komut_Calistir(BUFFER, ref gelenKomut, ref Cevap_IP_Adresi);
@@ -688,7 +688,7 @@ namespace SolraRo
                             }
 
 
-                            if (_bp.Baglanti_ID == 2)
+                            if (_bp.Baglanti_ID == (int)Kanal_Adi.HMI_a_Veri_Gonderme)
                             {
                                 simdikiKontrolZamani = DateTime.Now;
                                 if ((simdikiKontrolZamani - sonTumDegerGonderimZamani).TotalSeconds > Tum_Degerlerin_HMI_a_Yollanma_Periyodu)
@@ -842,7 +842,7 @@ namespace SolraRo
                 bp_KomutAl_Genel = new Baglanti_Parametreleri();
                 bp_KomutAl_Genel.Name = StringTable.GetString380();
                 bp_KomutAl_Genel.Port = Komut_Kanal_Port;
-                bp_KomutAl_Genel.Baglanti_ID = 0;
+                bp_KomutAl_Genel.Baglanti_ID = (int)Kanal_Adi.KomutAl_Genel;
                 bp_KomutAl_Genel.ip_Adres = BrasaRo_IP_Adresi;
                 kanal_KomutAl_Genel = new Thread(this.Kanal_KomutAl_);
                 try
@@ -867,7 +867,7 @@ namespace SolraRo
                 bp_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla = new Baglanti_Parametreleri();
                 bp_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Name = StringTable.GetString381();
                 bp_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Port = Komut_Kanal_Port + 1;
-                bp_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Baglanti_ID = 1;
+                bp_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.Baglanti_ID = (int)Kanal_Adi.HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla;
                 bp_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla.ip_Adres = BrasaRo_IP_Adresi;
                 kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla = new Thread(this.Kanal_HMIdan_KomutAl_PLC_e_Direkt_Veri_Yolla_);
                 try
@@ -892,7 +892,7 @@ namespace SolraRo
                 bp_HMI_a_Veri_Gonderme = new Baglanti_Parametreleri();
                 bp_HMI_a_Veri_Gonderme.Name = StringTable.GetString382();
                 bp_HMI_a_Veri_Gonderme.Port = Komut_Kanal_Port + 2;
-                bp_HMI_a_Veri_Gonderme.Baglanti_ID = 2;
+                bp_HMI_a_Veri_Gonderme.Baglanti_ID = (int)Kanal_Adi.HMI_a_Veri_Gonderme;
                 bp_HMI_a_Veri_Gonderme.ip_Adres = HMI_IP_Adres;
                 kanal_HMI_a_Veri_Gonderme = new Thread(this.Kanal_HMI_a_Veri_Gonderme_Baslat);
                 try
@@ -922,7 +922,7 @@ namespace SolraRo
                     Baglanti_Parametreleri bp_ = new Baglanti_Parametreleri();
                     bp_.Name = StringTable.GetString383() + drw[StringTable.GetString106()].ToString();
                     bp_.Port = Convert.ToInt32(drw[StringTable.GetString106()].ToString());
-                    bp_.Baglanti_ID = 3;
+                    bp_.Baglanti_ID = (int)Kanal_Adi.Diger_Uygulamalardan_Komut_Al;
                     bp_.ip_Adres = BrasaRo_IP_Adresi;
                     bp_Server_Port.Add(bp_);
                     Thread th = new Thread(() => Kanal_ServerPort_(bp_));
@@ -951,8 +951,8 @@ namespace SolraRo
             {
                 bp_Genel_Ayar = new Baglanti_Parametreleri();
                 bp_Genel_Ayar.Name = StringTable.GetString384();
-                bp_Genel_Ayar.Port = 11228;
-                bp_Genel_Ayar.Baglanti_ID = 3;
+                bp_Genel_Ayar.Port = (int)Kanal_Adi.Genel_Ayar;
+                bp_Genel_Ayar.Baglanti_ID = (int)Kanal_Adi.Diger_Uygulamalardan_Komut_Al;
                 bp_Genel_Ayar.ip_Adres = BrasaRo_IP_Adresi;
                 kanal_Genel_Ayar = new Thread(this.Kanal_GenelAyar_);
                 try
