@@ -119,7 +119,7 @@ namespace SolraRo
             {
                 lock (outgoingMessages)
                 {
-                    List<ChannelSession> Remove_List = outgoingMessages.Cast<ChannelSession>().Where(w => w.IsLocked() && (DateTime.Now - w.LastUsed).TotalSeconds > 2.00).ToList<ChannelSession>();
+                    List<ChannelSession> Remove_List = outgoingMessages.Where(w => w.IsLocked() && (DateTime.Now - w.LastUsed).TotalSeconds > 2.00).ToList<ChannelSession>();
 
                     foreach (ChannelSession item in Remove_List)
                     {
@@ -130,7 +130,7 @@ namespace SolraRo
                         }
                         catch { }
                     }
-                    Remove_List = outgoingMessages.Cast<ChannelSession>().Where(w => !w.IsLocked() && (DateTime.Now - w.CreatedAt).TotalSeconds > 5.00).ToList<ChannelSession>();
+                    Remove_List = outgoingMessages.Where(w => !w.IsLocked() && (DateTime.Now - w.CreatedAt).TotalSeconds > 5.00).ToList<ChannelSession>();
 
                     foreach (ChannelSession item in Remove_List)
                     {
@@ -768,7 +768,7 @@ namespace SolraRo
 
 
                             ChannelSession _Comm;
-                            lock (outgoingMessages) _Comm = outgoingMessages.Cast<ChannelSession>().Where(w => (int)w.ChannelName == _bp.Baglanti_ID && w.IsOpen() && !w.IsLocked()).FirstOrDefault();
+                            lock (outgoingMessages) _Comm = outgoingMessages.Where(w => (int)w.ChannelName == _bp.Baglanti_ID && w.IsOpen() && !w.IsLocked()).FirstOrDefault();
                             if (_Comm == null) continue;
 
                             if (!_Comm.IsOpen()) continue;

@@ -223,8 +223,8 @@ namespace SolraRo
                         string adr = vt.ChildNodes[0].InnerText;
                         object deger = vt.ChildNodes[1].InnerText;
 
-                        var query = from PLCTag item
-                                    in Tools.S71200.PLCTagList.Cast<PLCTag>()
+                        var query = from item
+                                    in Tools.S71200.PLCTagList
                                     where item.tagAdresi.Trim().ToLower() == adr.Trim().ToLower()
                                     select item;
 
@@ -252,8 +252,8 @@ namespace SolraRo
                         string adr = vt.ChildNodes[0].InnerText;
                         object deger = vt.ChildNodes[1].InnerText;
 
-                        var query = from PLCTag item
-                                    in Tools.TCP_Only_Cominication.PLCTagList.Cast<PLCTag>()
+                        var query = from item
+                                    in Tools.TCP_Only_Cominication.PLCTagList
                                     where item.tagAdresi.Trim().ToLower() == adr.Trim().ToLower()
                                     select item;
 
@@ -861,8 +861,8 @@ namespace SolraRo
                             string adr = vt.ChildNodes[0].InnerText;
                             object deger = vt.ChildNodes[1].InnerText;
 
-                            var query = from PLCTag item
-                                        in Tools.S71200.PLCTagList.Cast<PLCTag>()
+                            var query = from item
+                                        in Tools.S71200.PLCTagList
                                         where item.tagAdresi.Trim().ToLower() == adr.Trim().ToLower()
                                         select item;
 
@@ -974,8 +974,8 @@ namespace SolraRo
                             string adr = vt.ChildNodes[0].InnerText;
                             object deger = vt.ChildNodes[1].InnerText;
 
-                            var query = from PLCTag item
-                                        in Tools.TCP_Only_Cominication.PLCTagList.Cast<PLCTag>()
+                            var query = from item
+                                        in Tools.TCP_Only_Cominication.PLCTagList
                                         where item.tagAdresi.Trim().ToLower() == adr.Trim().ToLower()
                                         select item;
 

@@ -226,12 +226,12 @@ namespace SolraRo
                     {
                         if (Network_Tipi == NetworkInterfaceType.Ethernet) if (kart.NetworkInterfaceType.ToString().Trim().ToLower() != Localization.StringTable.GetString411()) continue;                            
 
-                        if (kart.Description.ToString().ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
+                        if (kart.Description.ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
                     }
                     else if (Tools.isletimSistemi == isletim_Sistemi.Linux)
                     {
                         if (Network_Tipi == NetworkInterfaceType.Ethernet) if (kart.NetworkInterfaceType.ToString().Trim().ToLower() != Localization.StringTable.GetString413()) continue;
-                        if (kart.Description.ToString().ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
+                        if (kart.Description.ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
 
                     }
                     UnicastIPAddressInformationCollection IPBilgisi = kart.GetIPProperties().UnicastAddresses;
@@ -266,12 +266,12 @@ namespace SolraRo
                     {
                     if (Network_Tipi == NetworkInterfaceType.Ethernet) if (kart.NetworkInterfaceType.ToString().Trim().ToLower() != Localization.StringTable.GetString411()) continue;
                         
-                    if (kart.Description.ToString().ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
+                    if (kart.Description.ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
                     }
                     else if (Tools.isletimSistemi == isletim_Sistemi.Linux)
                     {
                         if (Network_Tipi == NetworkInterfaceType.Ethernet) if (kart.NetworkInterfaceType.ToString().Trim().ToLower() != Localization.StringTable.GetString413()) continue;
-                        if (kart.Description.ToString().ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
+                        if (kart.Description.ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
 
                     }
                     UnicastIPAddressInformationCollection IPBilgisi = kart.GetIPProperties().UnicastAddresses;
@@ -303,12 +303,12 @@ namespace SolraRo
                     {
                     if (Network_Tipi == NetworkInterfaceType.Ethernet) if (kart.NetworkInterfaceType.ToString().Trim().ToLower() != Localization.StringTable.GetString411()) continue;
                        
-                        if (kart.Description.ToString().ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
+                        if (kart.Description.ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
                     }
                     else if (Tools.isletimSistemi == isletim_Sistemi.Linux)
                     {
                         if (Network_Tipi == NetworkInterfaceType.Ethernet) if (kart.NetworkInterfaceType.ToString().Trim().ToLower() != Localization.StringTable.GetString413()) continue;
-                        if (kart.Description.ToString().ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
+                        if (kart.Description.ToLower().IndexOf(Localization.StringTable.GetString412()) != -1) continue;
 
                     }
                     UnicastIPAddressInformationCollection IPBilgisi = kart.GetIPProperties().UnicastAddresses;

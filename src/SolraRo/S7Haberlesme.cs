@@ -34,7 +34,7 @@ namespace SolraRo
         }
         /// <summary>Ana çalışma Timer' larının çalışma hızlarını tutarlar. S7Haberlesme sınıfı bu sınıflar yardımıyla Tag' leri okur. PLC ile bağlantı kurmayı sağlar.</summary>
         public int PLC_Baglanti_Hizi
-        { get { return Convert.ToInt32(this.timer_Tag.Interval); } set { this.timer_Tag.Interval = Convert.ToDouble(value); } }
+        { get { return Convert.ToInt32(this.timer_Tag.Interval); } set { this.timer_Tag.Interval = value; } }
         /// <summary>Bu metot PLCTag listesini döndürür.</summary>
         public List<PLCTag> Get_PLCTagList()
         { return PLCTagList; }
@@ -551,11 +551,11 @@ namespace SolraRo
                     DataRow satir = gelen_dt.Rows[j];
                     PLCTag newTag = new PLCTag();
                     if (gelen_dt.Columns.IndexOf("tagID") != -1)
-                        newTag.tagID = Convert.ToInt32(((object)satir["tagID"]).ToString());
+                        newTag.tagID = Convert.ToInt32(satir["tagID"].ToString());
                     if (gelen_dt.Columns.IndexOf("Aciklama") != -1)
-                        newTag.Aciklama = ((object)satir["Aciklama"]).ToString();
+                        newTag.Aciklama = satir["Aciklama"].ToString();
                     if (gelen_dt.Columns.IndexOf("tagAdresi") != -1)
-                        newTag.tagAdresi = ((object)satir["tagAdresi"]).ToString();
+                        newTag.tagAdresi = satir["tagAdresi"].ToString();
                     // The default value per data type is filled only when the shared instance in
                     // Tools is set; otherwise the tag value stays as constructed.
                     if (Tools.S71200 != null)
@@ -746,7 +746,7 @@ namespace SolraRo
             {
                 // The buffer is looked up by data block number. A number with no entry gives null,
                 // the indexing throws, and the method returns null for that tag.
-                tampon_PLCRead = (byte[])PLCRead_OrjinalOlmayan[Convert.ToInt32(adres.VeriAlani_No)];
+                tampon_PLCRead = (byte[])PLCRead_OrjinalOlmayan[adres.VeriAlani_No];
                 switch (adres.veriTipi)
                 {
                     case Veri_Tipi.VT_Bool:
@@ -1406,7 +1406,7 @@ namespace SolraRo
 
                             if (verininBoyutu[0] < verininBoyutu[1]) return Kelimeler.HataMesaji;
 
-                            buf = new byte[(int)verininBoyutu[1]];
+                            buf = new byte[verininBoyutu[1]];
                             int okumasonucu = PLC.DBRead(adressinyapisi.VeriAlani_No, adressinyapisi.Baslangic + 2, buf.Length, buf);
                             if (buf != null)
                                 result = System.Text.Encoding.GetEncoding("latin1").GetString(buf);
@@ -1466,7 +1466,7 @@ namespace SolraRo
             {
                 PLCTagList.Remove(tag);
                 // The matching buffer entry is removed too, so both lists keep the same tags.
-                PLCTag myPlcTag = TagList_Tampon.Cast<PLCTag>().Where(c => c.tagID == tagID).FirstOrDefault();
+                PLCTag myPlcTag = TagList_Tampon.Where(c => c.tagID == tagID).FirstOrDefault();
                 TagList_Tampon.Remove(myPlcTag);
                 return true;
             }

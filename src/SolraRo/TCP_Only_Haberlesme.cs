@@ -45,7 +45,7 @@ namespace SolraRo
         private BaglantiDurumu _Baglanti_Durumu;
 
         public int PLC_Baglanti_Hizi
-        { get { return Convert.ToInt32(this.timer_Tag.Interval); } set { this.timer_Tag.Interval = Convert.ToDouble(value); } }
+        { get { return Convert.ToInt32(this.timer_Tag.Interval); } set { this.timer_Tag.Interval = value; } }
         public List<PLCTag> Get_PLCTagList()
         { return PLCTagList; }
         public List<PLCTag> Get_TagList_Tampon()

@@ -144,7 +144,7 @@ namespace SolraRo
 
                 for (int i = 0; i < listHDD.Count; i++)
                 {
-                    diskIDList.Add(listHDD[i].SerialNo.ToString());
+                    diskIDList.Add(listHDD[i].SerialNo);
                 }//for (int i = 0; i < listHDD.Count; i++)
 
             }//else if (isletimSistemi == isletim_Sistemi.Windows)

@@ -189,7 +189,7 @@ namespace SolraRo
             {
                 // Every caller column must match a schema column by its first attribute, ignoring
                 // case and surrounding spaces; one unknown name rejects the whole insert.
-                int Xml_Attribute_Say = XML_Tablo_Sec.ChildNodes[0].ChildNodes.Cast<XmlNode>().Where(t => Sutun_Adi.ToString().Trim().ToLower() == t.Attributes[0].Value.ToString().Trim().ToLower()).Count();
+                int Xml_Attribute_Say = XML_Tablo_Sec.ChildNodes[0].ChildNodes.Cast<XmlNode>().Where(t => Sutun_Adi.ToString().Trim().ToLower() == t.Attributes[0].Value.Trim().ToLower()).Count();
 
                 if (Xml_Attribute_Say <= 0) return false;
             }
