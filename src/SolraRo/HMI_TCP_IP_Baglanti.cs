@@ -537,12 +537,8 @@ namespace SolraRo
 
                                         string Tekrar_Gonderilecek = StringTable.GetString379();
 
-                                        byte[] Gonderilecek = new byte[Tekrar_Gonderilecek.Length];
-                                        Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
+                                        byte[] Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
                                         _bp.Stream.Write(Gonderilecek, 0, Gonderilecek.Length);
-
-                                        Tekrar_Gonderilecek = null;
-                                        Gonderilecek = null;
                                     }
                                     if (_bp.Baglanti_ID == (int)Kanal_Adi.Diger_Uygulamalardan_Komut_Al) //Diger Uygulamalardan gelen komutlar
                                     {
@@ -554,25 +550,17 @@ namespace SolraRo
                                             {
                                                 string Tekrar_Gonderilecek = StringTable.GetString505() + _bp.Port.ToString() + StringTable.GetString375() + Cevap_IP_Adresi;
 
-                                                byte[] Gonderilecek = new byte[Tekrar_Gonderilecek.Length];
-                                                Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
+                                                byte[] Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
                                                 _bp.Stream.Flush();
                                                 _bp.Stream.Write(Gonderilecek, 0, Gonderilecek.Length);
-
-                                                Tekrar_Gonderilecek = null;
-                                                Gonderilecek = null;
                                             }
                                             if (komutCalistirildi == false)
                                             {
                                                 string Tekrar_Gonderilecek = StringTable.GetString506() + _bp.Port.ToString() + StringTable.GetString375() + Cevap_IP_Adresi;
 
-                                                byte[] Gonderilecek = new byte[Tekrar_Gonderilecek.Length];
-                                                Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
+                                                byte[] Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
                                                 _bp.Stream.Flush();
                                                 _bp.Stream.Write(Gonderilecek, 0, Gonderilecek.Length);
-
-                                                Tekrar_Gonderilecek = null;
-                                                Gonderilecek = null;
                                             }
 
                                         }
@@ -582,23 +570,15 @@ namespace SolraRo
                                             {
                                                 string Tekrar_Gonderilecek = StringTable.GetString505() + _bp.Port.ToString();
 
-                                                byte[] Gonderilecek = new byte[Tekrar_Gonderilecek.Length];
-                                                Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
+                                                byte[] Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
                                                 _bp.Stream.Write(Gonderilecek, 0, Gonderilecek.Length);
-
-                                                Tekrar_Gonderilecek = null;
-                                                Gonderilecek = null;
                                             }
                                             if (komutCalistirildi == false)
                                             {
                                                 string Tekrar_Gonderilecek = StringTable.GetString507();
 
-                                                byte[] Gonderilecek = new byte[Tekrar_Gonderilecek.Length];
-                                                Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
+                                                byte[] Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
                                                 _bp.Stream.Write(Gonderilecek, 0, Gonderilecek.Length);
-
-                                                Tekrar_Gonderilecek = null;
-                                                Gonderilecek = null;
                                             }
 
                                         }
@@ -731,8 +711,7 @@ namespace SolraRo
 
                                     if (Tools.Tum_Degerleri_HMI_a_Yolla == true)
                                     {
-                                        string Degerleri_Gonder = StringTable.GetString63();
-                                        Degerleri_Gonder = Gonderilecek_Deger_Belirle(DegerYollama_Tipi.Tum_TagList_Degerlerini_Yolla).OuterXml;
+                                        string Degerleri_Gonder = Gonderilecek_Deger_Belirle(DegerYollama_Tipi.Tum_TagList_Degerlerini_Yolla).OuterXml;
                                         ChannelSession _Comm_PROD = new ChannelSession();
                                         _Comm_PROD.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
                                         _Comm_PROD.Name = Degerleri_Gonder;
@@ -744,8 +723,7 @@ namespace SolraRo
                                 if (Tools.TagListi_Tekrar_iste == true)
                                 {
                                     Tools.TagListi_Tekrar_iste = false;
-                                    string Degerleri_Gonder = StringTable.GetString63();
-                                    Degerleri_Gonder = Gonderilecek_Deger_Belirle(DegerYollama_Tipi.Tekrar_TagList_iste).OuterXml;
+                                    string Degerleri_Gonder = Gonderilecek_Deger_Belirle(DegerYollama_Tipi.Tekrar_TagList_iste).OuterXml;
                                     ChannelSession _Comm_PROD = new ChannelSession();
                                     _Comm_PROD.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
                                     _Comm_PROD.Name = Degerleri_Gonder;
@@ -756,8 +734,7 @@ namespace SolraRo
                                 if (Tools.MesajListesi != null)
                                     if (Tools.MesajListesi.Count != 0)
                                     {
-                                        string Degerleri_Gonder = StringTable.GetString63();
-                                        Degerleri_Gonder = Gonderilecek_Deger_Belirle(DegerYollama_Tipi.Mesaj_Yolla).OuterXml;
+                                        string Degerleri_Gonder = Gonderilecek_Deger_Belirle(DegerYollama_Tipi.Mesaj_Yolla).OuterXml;
                                         ChannelSession _Comm_PROD = new ChannelSession();
                                         _Comm_PROD.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
                                         _Comm_PROD.Name = Degerleri_Gonder;

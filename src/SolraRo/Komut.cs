@@ -64,7 +64,6 @@ namespace SolraRo
                         foreach (XmlNode vt in ndKomut.ChildNodes[2].ChildNodes)
                         {
                             PLCTag plcT = new PLCTag();
-                            PLCTag plcTY = new PLCTag();
                             plcT.tagID = Convert.ToInt32(vt.ChildNodes[0].InnerText);
                             plcT.Aciklama = vt.ChildNodes[1].InnerText;
                             plcT.tagAdresi = vt.ChildNodes[2].InnerText;
@@ -74,7 +73,7 @@ namespace SolraRo
                                 continue;
                             }
 
-                            plcTY = (PLCTag)plcT.Clone();
+                            PLCTag plcTY = (PLCTag)plcT.Clone();
                             Tools.S71200.PLCTagList.Add(plcT);
                             Tools.S71200.TagList_Tampon.Add(plcTY);
                         }
@@ -148,7 +147,6 @@ namespace SolraRo
                         foreach (XmlNode vt in ndKomut.ChildNodes[2].ChildNodes)
                         {
                             PLCTag plcT = new PLCTag();
-                            PLCTag plcTY = new PLCTag();
                             plcT.tagID = Convert.ToInt32(vt.ChildNodes[0].InnerText);
                             plcT.Aciklama = vt.ChildNodes[1].InnerText;
                             plcT.tagAdresi = vt.ChildNodes[2].InnerText;
@@ -158,7 +156,7 @@ namespace SolraRo
                                 continue;
                             }
 
-                            plcTY = (PLCTag)plcT.Clone();
+                            PLCTag plcTY = (PLCTag)plcT.Clone();
                             Tools.TCP_Only_Cominication.PLCTagList.Add(plcT);
                             Tools.TCP_Only_Cominication.TagList_Tampon.Add(plcTY);
                         }
@@ -416,22 +414,18 @@ namespace SolraRo
                     }
                 }
 
-                var b = ndKomut.ParentNode.InnerXml;
-
                 ChannelSession kanalYolla = new ChannelSession();
                 kanalYolla.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
-                kanalYolla.Name = b;
+                kanalYolla.Name = ndKomut.ParentNode.InnerXml;
                 kanalYolla.IsOpen(true);
 
                 lock (Tools.HMI_Baglanti.outgoingMessages) Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
             }
             else if (Tools.prg_CalismaTipi == Prg_Calisma_Tipi.Offline_Calisma)
             {
-                var b = ndKomut.ParentNode.InnerXml;
-
                 ChannelSession kanalYolla = new ChannelSession();
                 kanalYolla.ChannelName = Kanal_Adi.HMI_a_Veri_Gonderme;
-                kanalYolla.Name = b;
+                kanalYolla.Name = ndKomut.ParentNode.InnerXml;
                 kanalYolla.IsOpen(true);
 
                 lock (Tools.HMI_Baglanti.outgoingMessages) Tools.HMI_Baglanti.outgoingMessages.Add(kanalYolla);
@@ -592,7 +586,6 @@ namespace SolraRo
                                 if (Tools.TagList_de_Var_mi(_tagAdres) == false)
                                 {
                                     PLCTag pt11 = new PLCTag();
-                                    PLCTag ptt12 = new PLCTag();
                                     pt11.tagID = Tools.TagList_Maks_TagID(Tools.S71200.PLCTagList) + 100;
                                     pt11.Aciklama = StringTable.GetString389() + _tagAdres;
                                     pt11.tagAdresi = _tagAdres;
@@ -605,7 +598,7 @@ namespace SolraRo
                                     else
                                         pt11.tag_Degeri = StringTable.GetString83();
 
-                                    ptt12 = (PLCTag)pt11.Clone();
+                                    PLCTag ptt12 = (PLCTag)pt11.Clone();
                                     Tools.S71200.PLCTagList.Add(pt11);
                                     Tools.S71200.TagList_Tampon.Add(ptt12);
                                 }
@@ -693,7 +686,6 @@ namespace SolraRo
                                 if (Tools.TagList_de_Var_mi(_tagAdres) == false)
                                 {
                                     PLCTag pt11 = new PLCTag();
-                                    PLCTag ptt12 = new PLCTag();
                                     pt11.tagID = Tools.TagList_Maks_TagID(Tools.TCP_Only_Cominication.PLCTagList) + 100;
                                     pt11.Aciklama = StringTable.GetString389() + _tagAdres;
                                     pt11.tagAdresi = _tagAdres;
@@ -706,7 +698,7 @@ namespace SolraRo
                                     else
                                         pt11.tag_Degeri = StringTable.GetString83();
 
-                                    ptt12 = (PLCTag)pt11.Clone();
+                                    PLCTag ptt12 = (PLCTag)pt11.Clone();
                                     Tools.TCP_Only_Cominication.PLCTagList.Add(pt11);
                                     Tools.TCP_Only_Cominication.TagList_Tampon.Add(ptt12);
                                 }
@@ -808,7 +800,6 @@ namespace SolraRo
                                 if (Tools.TagList_de_Var_mi(_tagAdres) == false)
                                 {
                                     PLCTag pt11 = new PLCTag();
-                                    PLCTag ptt12 = new PLCTag();
                                     pt11.tagID = Tools.TagList_Maks_TagID(Tools.S71200.PLCTagList) + 100;
                                     pt11.Aciklama = StringTable.GetString389() + _tagAdres;
                                     pt11.tagAdresi = _tagAdres;
@@ -821,7 +812,7 @@ namespace SolraRo
                                     else
                                         pt11.tag_Degeri = StringTable.GetString83();
 
-                                    ptt12 = (PLCTag)pt11.Clone();
+                                    PLCTag ptt12 = (PLCTag)pt11.Clone();
                                     Tools.S71200.PLCTagList.Add(pt11);
                                     Tools.S71200.TagList_Tampon.Add(ptt12);
                                 }
@@ -921,7 +912,6 @@ namespace SolraRo
                                 if (Tools.TagList_de_Var_mi(_tagAdres) == false)
                                 {
                                     PLCTag pt11 = new PLCTag();
-                                    PLCTag ptt12 = new PLCTag();
                                     pt11.tagID = Tools.TagList_Maks_TagID(Tools.TCP_Only_Cominication.PLCTagList) + 100;
                                     pt11.Aciklama = StringTable.GetString389() + _tagAdres;
                                     pt11.tagAdresi = _tagAdres;
@@ -934,7 +924,7 @@ namespace SolraRo
                                     else
                                         pt11.tag_Degeri = StringTable.GetString83();
 
-                                    ptt12 = (PLCTag)pt11.Clone();
+                                    PLCTag ptt12 = (PLCTag)pt11.Clone();
                                     Tools.TCP_Only_Cominication.PLCTagList.Add(pt11);
                                     Tools.TCP_Only_Cominication.TagList_Tampon.Add(ptt12);
                                 }

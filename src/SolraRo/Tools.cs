@@ -1542,8 +1542,7 @@ namespace SolraRo
 
                 yaz = new StreamWriter(fs, Encoding.Default);
 
-                var tp2 = new char[yazilacakVeri.Length];
-                tp2 = yazilacakVeri.ToCharArray();
+                var tp2 = yazilacakVeri.ToCharArray();
 
 
                 for (int i = 0; i < 50; i++)
@@ -1695,9 +1694,7 @@ namespace SolraRo
                 // Encryption happens before writing, and the write is not in XML mode, so the
                 // marker check and backup rotation are skipped for encrypted files.
                 string Metin2 = Crypto.Sifrele(yazilacakVeri, KullaniciAdi, Sifre);
-                bool d = Tools.TxtDosyaYaz(dosyaYolu, Metin2);
-
-                return d;
+                return Tools.TxtDosyaYaz(dosyaYolu, Metin2);
             }
             catch (Exception)
             {
@@ -2290,37 +2287,25 @@ namespace SolraRo
 
         public static string XML_VT_Default()
         {
-            string defaultDeger =
-                StringTable.GetString461();
-
-            return defaultDeger;
+            return StringTable.GetString461();
         }//public static string XML_VT_Default()
 
 
 
         public static string Activation_Default()
         {
-            string defaultDeger =
-                StringTable.GetString462();
-
-            return defaultDeger;
+            return StringTable.GetString462();
         }//public static string Activation_Default()
 
         public static string TCP_Only_TagList_XML()
         {
-            string defaultDeger =
-                StringTable.GetString463();
-
-            return defaultDeger;
+            return StringTable.GetString463();
         }//public static string TCP_Only_TagList_XML()
 
 
         public static string TCP_Only_VeriYaz_XML()
         {
-            string defaultDeger =
-                StringTable.GetString464();
-
-            return defaultDeger;
+            return StringTable.GetString464();
         }//public static string TCP_Only_VeriYaz_XML()
 
         public static void Restart_Program()

@@ -284,10 +284,7 @@ namespace SolraRo
             XML_Tablo_Sec.AppendChild(XML_SatirEkle_Node);
 
             // XML doc tekrardan dosyaya kaydediliyor..
-            bool Xml_Kaydet_Durumu = xml_AttributeVarMi(xml_VeriTabani);
-
-            if (Xml_Kaydet_Durumu == true) return true;
-            else return false;
+            return xml_AttributeVarMi(xml_VeriTabani);
         }
         /// <summary>
         /// Child 0 of a table is its schema; rows start at index 1. Every column is typed from the
@@ -481,10 +478,7 @@ namespace SolraRo
             if (Deger_Degistir == true)
             {
                 // XML doc tekrardan dosyaya kaydediliyor..
-                bool Xml_Kaydet_Durumu = xml_AttributeVarMi(xml_VeriTabani);
-
-                if (Xml_Kaydet_Durumu == true) return true;
-                else return false;
+                return xml_AttributeVarMi(xml_VeriTabani);
             }
 
             return true;
@@ -526,10 +520,7 @@ namespace SolraRo
                         XML_Tablo_Sec.RemoveChild(XML_Tablo_Sec.ChildNodes[i]);
 
                         // XML doc tekrardan dosyaya kaydediliyor..
-                        bool Xml_Kaydet_Durumu = xml_AttributeVarMi(xml_VeriTabani);
-
-                        if (Xml_Kaydet_Durumu == true) return true;
-                        else return false;
+                        return xml_AttributeVarMi(xml_VeriTabani);
                     }
                 }
             }
@@ -576,10 +567,7 @@ namespace SolraRo
             }
 
             // XML doc tekrardan dosyaya kaydediliyor..
-            bool Xml_Kaydet_Durumu = xml_AttributeVarMi(xml_VeriTabani);
-
-            if (Xml_Kaydet_Durumu == true) return true;
-            else return false;
+            return xml_AttributeVarMi(xml_VeriTabani);
         }
     }
 }
