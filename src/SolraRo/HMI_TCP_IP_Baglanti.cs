@@ -63,7 +63,7 @@ namespace SolraRo
         private NetworkSinifi ns = new NetworkSinifi();
         int Counter_10000 = 0;
 
-        private ArrayList TagList_Countable_List = null;
+        private ArrayList Gonderilecek_Mesajlar = null;
         private int TagListXML_Countable = 0;
         /// <summary>
         /// Constructor 
@@ -408,15 +408,15 @@ namespace SolraRo
                     TagListXML_Countable++;
 
                 Response.ChildNodes[1].InnerText = TagListXML_Countable.ToString();
-                TagList_Countable_List = (ArrayList)Tools.MesajListesi.Clone();
+                Gonderilecek_Mesajlar = (ArrayList)Tools.MesajListesi.Clone();
                 Tools.MesajListesi.Clear();
 
                 Response.ChildNodes[2].InnerText = StringTable.GetString63();
-                for (int i = 0; i < TagList_Countable_List.Count; i++)
+                for (int i = 0; i < Gonderilecek_Mesajlar.Count; i++)
                 {
-                    Response.ChildNodes[2].InnerText = Response.ChildNodes[2].InnerText + TagList_Countable_List[i].ToString() + StringTable.GetString375();
+                    Response.ChildNodes[2].InnerText = Response.ChildNodes[2].InnerText + Gonderilecek_Mesajlar[i].ToString() + StringTable.GetString375();
                 }
-                TagList_Countable_List.Clear();
+                Gonderilecek_Mesajlar.Clear();
             }
             return Response;
         }
@@ -429,7 +429,7 @@ namespace SolraRo
             _bp.myServer = null;
             byte[] buffer_ = new byte[400000];
             Array.Clear(buffer_, 0, 400000);
-            string Cevap_IP_Adresi = StringTable.GetString63();
+            string Cevap = StringTable.GetString63();
             int Gelen_byte_0_Sayac = 0;
             int Gelen_byte = 0;
 
@@ -533,7 +533,7 @@ namespace SolraRo
                                     if (_bp.Baglanti_ID != (int)Kanal_Adi.Diger_Uygulamalardan_Komut_Al)
                                     {
                                         KomutAdi gelenKomut = KomutAdi._None;
-                                        bool komutCalistirildi = Tools.komut.Komut_Calistir(BUFFER, ref gelenKomut, ref Cevap_IP_Adresi);
+                                        bool komutCalistirildi = Tools.komut.Komut_Calistir(BUFFER, ref gelenKomut, ref Cevap);
 
                                         string Tekrar_Gonderilecek = StringTable.GetString379();
 
@@ -543,12 +543,12 @@ namespace SolraRo
                                     if (_bp.Baglanti_ID == (int)Kanal_Adi.Diger_Uygulamalardan_Komut_Al) //Diger Uygulamalardan gelen komutlar
                                     {
                                         KomutAdi gelenKomut = KomutAdi._None;
-                                        bool komutCalistirildi = Tools.komut.Komut_Calistir(BUFFER, ref gelenKomut, ref Cevap_IP_Adresi);
+                                        bool komutCalistirildi = Tools.komut.Komut_Calistir(BUFFER, ref gelenKomut, ref Cevap);
                                         if (gelenKomut == KomutAdi._Diger_Uygulamalar_Tag_Deger_istedi)
                                         {
                                             if (komutCalistirildi)
                                             {
-                                                string Tekrar_Gonderilecek = StringTable.GetString505() + _bp.Port.ToString() + StringTable.GetString375() + Cevap_IP_Adresi;
+                                                string Tekrar_Gonderilecek = StringTable.GetString505() + _bp.Port.ToString() + StringTable.GetString375() + Cevap;
 
                                                 byte[] Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
                                                 _bp.Stream.Flush();
@@ -556,7 +556,7 @@ namespace SolraRo
                                             }
                                             if (komutCalistirildi == false)
                                             {
-                                                string Tekrar_Gonderilecek = StringTable.GetString506() + _bp.Port.ToString() + StringTable.GetString375() + Cevap_IP_Adresi;
+                                                string Tekrar_Gonderilecek = StringTable.GetString506() + _bp.Port.ToString() + StringTable.GetString375() + Cevap;
 
                                                 byte[] Gonderilecek = Encoding.Default.GetBytes(Tekrar_Gonderilecek);
                                                 _bp.Stream.Flush();

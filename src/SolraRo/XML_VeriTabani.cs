@@ -103,11 +103,10 @@ namespace SolraRo
             return true;
         }
         /// <summary>
-        /// Despite its name, this overload writes the whole document back to the file and returns
-        /// whether the write succeeded; it returns false without writing when the file no longer
-        /// exists.
+        /// Writes the whole document back to the file and returns whether the write succeeded; it
+        /// returns false without writing when the file no longer exists.
         /// </summary>
-        private bool xml_AttributeVarMi(XmlDocument VeriTabani)
+        private bool xml_Kaydet(XmlDocument VeriTabani)
         {
             if (File.Exists(xml_VeriTabani_DosyaYolu) == false) return false;
 
@@ -284,7 +283,7 @@ namespace SolraRo
             XML_Tablo_Sec.AppendChild(XML_SatirEkle_Node);
 
             // XML doc tekrardan dosyaya kaydediliyor..
-            return xml_AttributeVarMi(xml_VeriTabani);
+            return xml_Kaydet(xml_VeriTabani);
         }
         /// <summary>
         /// Child 0 of a table is its schema; rows start at index 1. Every column is typed from the
@@ -478,7 +477,7 @@ namespace SolraRo
             if (Deger_Degistir == true)
             {
                 // XML doc tekrardan dosyaya kaydediliyor..
-                return xml_AttributeVarMi(xml_VeriTabani);
+                return xml_Kaydet(xml_VeriTabani);
             }
 
             return true;
@@ -520,7 +519,7 @@ namespace SolraRo
                         XML_Tablo_Sec.RemoveChild(XML_Tablo_Sec.ChildNodes[i]);
 
                         // XML doc tekrardan dosyaya kaydediliyor..
-                        return xml_AttributeVarMi(xml_VeriTabani);
+                        return xml_Kaydet(xml_VeriTabani);
                     }
                 }
             }
@@ -567,7 +566,7 @@ namespace SolraRo
             }
 
             // XML doc tekrardan dosyaya kaydediliyor..
-            return xml_AttributeVarMi(xml_VeriTabani);
+            return xml_Kaydet(xml_VeriTabani);
         }
     }
 }
