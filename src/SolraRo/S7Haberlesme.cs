@@ -421,7 +421,7 @@ namespace SolraRo
             // Normalises the case of the type text: the first character is upper-cased, the rest
             // lower-cased, and "rg" is restored to "RG". Example: "dbw54" becomes "Dbw54" before
             // Tools.Yazi_To_VeriTipi sees it.
-            adr.Sadece_VeriTipi_Yazi = adr.Sadece_VeriTipi_Yazi[0].ToString().ToUpper().Replace("X", "X") + adr.Sadece_VeriTipi_Yazi.Substring(1).ToLower().Replace("rg", "RG");
+            adr.Sadece_VeriTipi_Yazi = adr.Sadece_VeriTipi_Yazi[0].ToString().ToUpper() + adr.Sadece_VeriTipi_Yazi.Substring(1).ToLower().Replace("rg", "RG");
             adr.veriTipi = Tools.Yazi_To_VeriTipi(adr.Sadece_VeriTipi_Yazi);
 
             // The area part before the separator, such as "DB5.DBW54", is split at its dots below.
