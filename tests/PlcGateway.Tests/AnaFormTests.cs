@@ -11,8 +11,9 @@ using Xunit;
 
 namespace PlcGateway.Tests
 {
-    /// <summary>Jobs 1 and 3 to 6, 9, 10 and 12 through the main window, run under Xvfb; each
-    /// dialog is answered by the test itself.</summary>
+    /// <summary>The main window: start, tag writes, additions and deletions, settings, server
+    /// ports, activation and closing, run under Xvfb; each dialog is answered by the test
+    /// itself.</summary>
     public class AnaFormTests : IDisposable
     {
         anaForm ana;

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace PlcGateway.Tests
 {
-    /// <summary>Jobs 7 to 10 on the HMI side: commands, values, server ports, licence markers.
+    /// <summary>The HMI side: commands, values, server ports, licence markers.
     /// Everything talks to 127.0.0.1.</summary>
     public class HmiTests : IDisposable
     {

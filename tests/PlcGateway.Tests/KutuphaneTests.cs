@@ -9,7 +9,8 @@ using Xunit;
 
 namespace PlcGateway.Tests
 {
-    /// <summary>Job 13: the library calls the other jobs rest on.</summary>
+    /// <summary>The library calls that need no window: addresses, bytes, settings files, the XML
+    /// database and encryption.</summary>
     public class KutuphaneTests
     {
         static string Adres(string alan, string tip) { return alan + StringTable.GetString450() + tip; }

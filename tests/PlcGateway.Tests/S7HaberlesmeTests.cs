@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PlcGateway.Tests
 {
-    /// <summary>Jobs 2 and 3: S7Haberlesme reads and writes the PLC stand-in on its timer.</summary>
+    /// <summary>S7Haberlesme reads and writes the PLC stand-in on its timer.</summary>
     public class S7HaberlesmeTests : IDisposable
     {
         S7Haberlesme s7;

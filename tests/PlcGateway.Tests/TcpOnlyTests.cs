@@ -15,7 +15,7 @@ using Xunit;
 
 namespace PlcGateway.Tests
 {
-    /// <summary>Job 11: only-TCP mode against a generic TCP device, a listener of the test's on
+    /// <summary>Only-TCP mode against a generic TCP device, a listener of the test's on
     /// 127.0.0.1 that answers each message with its items' values filled in.</summary>
     public class TcpOnlyTests : IDisposable
     {
