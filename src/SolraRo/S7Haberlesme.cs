@@ -146,10 +146,9 @@ namespace SolraRo
             rackNo = rack;
             slotNo = slot;
 
-            string sqlitefilename = Tools.SifreliDosya_DosyaYolu;
             // The tag list is loaded before the clients exist. This works because loading and
             // RebuildDataBlocks use only the file and address parsing.
-            if (File.Exists(sqlitefilename))
+            if (File.Exists(Tools.SifreliDosya_DosyaYolu))
                 TagList_Verilerini_Dosyadan_Yukle();
 
             PLC = new S7Client();  //Haberleşme Sınıfı
