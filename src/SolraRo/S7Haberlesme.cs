@@ -328,7 +328,7 @@ namespace SolraRo
                 }
                 // The result code is not checked. A true return only means the ping succeeded and
                 // no exception was raised.
-                int iResult = PLC.ConnectTo(ip, rackNo, slotNo, true);
+                PLC.ConnectTo(ip, rackNo, slotNo, true);
                 // The write client connects only when a separate write channel is selected;
                 // otherwise writes share PLC.
                 if (plc_Gonderme_Alma_Kanal_Secimi == PLC_Gonderme_Alma_Kanal_Secimi.Farkli_Kanal)
@@ -1014,7 +1014,7 @@ namespace SolraRo
                             // A bit is written by reading its whole byte, changing one bit and
                             // writing the byte back, so the other seven bits keep their current
                             // values.
-                            int okumaSonucu = (plc_Gonderme_Alma_Kanal_Secimi == PLC_Gonderme_Alma_Kanal_Secimi.Farkli_Kanal ? PLC_VeriYazma : PLC).DBRead(adres_.VeriAlani_No, adres_.Baslangic, 1, buf);
+                            (plc_Gonderme_Alma_Kanal_Secimi == PLC_Gonderme_Alma_Kanal_Secimi.Farkli_Kanal ? PLC_VeriYazma : PLC).DBRead(adres_.VeriAlani_No, adres_.Baslangic, 1, buf);
                             bool[] _r_bit = Tools.ByteToBit(buf[0]);
                             _r_bit[adres_.BitNo] = Convert.ToBoolean(veri);
                             buf[0] = Tools.BitToByte(_r_bit);
@@ -1398,7 +1398,7 @@ namespace SolraRo
                             byte[] verininBoyutu = new byte[2];
                             // A string is read in two requests: first the two-byte length header,
                             // then exactly the current length from two bytes further on.
-                            int sonuc = PLC.DBRead(adressinyapisi.VeriAlani_No, adressinyapisi.Baslangic, verininBoyutu.Length, verininBoyutu);
+                            PLC.DBRead(adressinyapisi.VeriAlani_No, adressinyapisi.Baslangic, verininBoyutu.Length, verininBoyutu);
 
                             if ((verininBoyutu[0] > 254 || verininBoyutu[1] > 254) || (verininBoyutu[0] == 0 || verininBoyutu[1] == 0))
                                 return Kelimeler.HataMesaji;
@@ -1406,7 +1406,7 @@ namespace SolraRo
                             if (verininBoyutu[0] < verininBoyutu[1]) return Kelimeler.HataMesaji;
 
                             buf = new byte[verininBoyutu[1]];
-                            int okumasonucu = PLC.DBRead(adressinyapisi.VeriAlani_No, adressinyapisi.Baslangic + 2, buf.Length, buf);
+                            PLC.DBRead(adressinyapisi.VeriAlani_No, adressinyapisi.Baslangic + 2, buf.Length, buf);
                             if (buf != null)
                                 result = System.Text.Encoding.GetEncoding("latin1").GetString(buf);
                             break;
